@@ -127,12 +127,12 @@ namespace CalveDex
             if (_DorvitecGeneric.GetOptions("BuildVipAutoPwd") == "1")
             {
                 string psw = "";
-                vipPsw = Dorvitec.Windows.Utility.CreateRandomPassword(vip.Trim(), ref psw);
+                vipPsw = Utility.CreateRandomPassword(vip.Trim(), ref psw);
                 password = psw;
             }
             else
             {
-                vipPsw = Dorvitec.Windows.Utility.CreateMd5Password(vip.Trim(), "", true);
+                vipPsw = Utility.CreateMd5Password(vip.Trim(), "", true);
                 password = "888888";
             }
 

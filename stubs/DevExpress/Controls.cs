@@ -1,0 +1,155 @@
+// Stand-in for DevExpress.XtraEditors.Controls and .Mask (DevExpress WinForms): the event
+// arguments and settings types that the editors take.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue)
+        {
+            OldValue = oldValue ?? "";
+            NewValue = newValue ?? "";
+        }
+        public object OldValue { get; private set; }
+        public object NewValue { get; set; }
+    }
+
+    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum BorderStyles { NoBorder = 0, Simple = 1, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum ButtonPredefines { Ellipsis, Combo, Clear, Delete }
+    public enum ExceptionMode { DisplayError, NoAction }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis)
+        {
+        }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+            Visible = true;
+        }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image)
+        {
+            Kind = kind;
+            Visible = visible;
+        }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image,
+            KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image)
+        {
+        }
+
+        public ButtonPredefines Kind { get; private set; }
+        public bool Visible { get; private set; }
+    }
+
+    public class EditorButtonCollection : List<EditorButton>
+    {
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+        public EditorButton Button { get; private set; }
+    }
+
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
+
+    public class BaseContainerValidateEditorEventArgs : EventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value)
+        {
+            Value = value;
+            Valid = true;
+        }
+        public object Value { get; set; }
+        public bool Valid { get; set; }
+        public string ErrorText { get; set; }
+    }
+
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
+
+    public class InvalidValueExceptionEventArgs : EventArgs
+    {
+        public string ErrorText { get; set; }
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+        public object Value { get; private set; }
+        public string Description { get; set; }
+    }
+
+    public class RadioGroupItemCollection : List<RadioGroupItem>
+    {
+    }
+
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem(object value)
+        {
+            Value = value;
+        }
+        public object Value { get; private set; }
+        public CheckState CheckState { get; set; }
+    }
+
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo(string fieldName)
+        {
+            FieldName = fieldName;
+            Visible = true;
+        }
+        public string FieldName { get; private set; }
+        public bool Visible { get; set; }
+    }
+
+    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
+    {
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get { return Find(c => c.FieldName == fieldName); }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, MiddleCenter }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Numeric, RegEx }
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public MaskType MaskType { get; set; }
+        public bool ShowPlaceHolders { get; set; }
+    }
+}

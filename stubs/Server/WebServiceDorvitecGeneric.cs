@@ -1,0 +1,15 @@
+// The application server's replacement: the "generic" web service proxy of the suite
+// (Dorvitec.Generic.WebServiceDorvitecGeneric), answered from the store.
+using Dorvitec.Server;
+
+namespace Dorvitec.Generic
+{
+    public partial class WebServiceDorvitecGeneric : ServiceProxy
+    {
+        /// <summary>The option's value from the Options table, "" when absent.</summary>
+        public string GetOptions(string optionName)
+        {
+            return Done(Store.Option(optionName));
+        }
+    }
+}
