@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
+            Size = new Size(400, 200);
             _Box.Dock = DockStyle.Fill;
             _Box.AllowUserToAddRows = false;
             _Box.AllowUserToDeleteRows = false;
@@ -90,14 +91,36 @@ namespace DevExpress.XtraGrid
         public string Name { get; set; }
     }
 
-    /// <summary>The hosted grid; a move to another row first asks RowChanging, which may refuse it.</summary>
+    /// <summary>
+    /// The hosted grid. Before it ends a cell edit itself (leaving, a click, Enter) the view's
+    /// Committing posts the editor, and a move to another cell first asks CellChanging(row);
+    /// either may refuse.
+    /// </summary>
     internal class GridBox : DataGridView
     {
-        internal Func<bool> RowChanging;
+        internal Func<int, bool> CellChanging;
+        internal Func<bool> Committing;
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (Committing != null && !Committing()) CancelEdit();
+            base.OnLeave(e);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (Committing == null || Committing()) base.OnMouseDown(e);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && Committing != null && !Committing()) return true;
+            return base.ProcessDataGridViewKey(e);
+        }
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (RowChanging != null && rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && !RowChanging()) return false;
+            if (CellChanging != null && rowIndex >= 0 && (rowIndex != CurrentCellAddress.Y || columnIndex != CurrentCellAddress.X) && !CellChanging(rowIndex)) return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
     }
@@ -309,8 +332,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool _ShowingEditor;
         private bool _InValidation;
         private bool _Hide;
-        private bool _HasPending;
-        private object _Pending;
 
         public GridView()
         {
@@ -352,7 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (value < 0 || value >= RowCount) return;
                 GridColumn column = FocusedColumn ?? _Columns.FirstOrDefault(c => c.Visible);
                 if (column != null && value < _Box.Rows.Count) _Box.CurrentCell = _Box[column.BoxColumn.Index, value];
-                else if (RowChanging()) _Focused = value;
+                else if (CellChanging(value)) _Focused = value;
                 SyncFocus();
             }
         }
@@ -444,18 +465,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void PostEditor()
         {
-            if (_Box != null && _Box.IsCurrentCellInEditMode) _Box.EndEdit();
+            CommitEditor();
         }
 
         public void HideEditor()
         {
             if (_InValidation) _Hide = true;
-            else if (_Box != null && _Box.IsCurrentCellInEditMode)
-            {
-                IDataGridViewEditingCell cell = _Box.CurrentCell as IDataGridViewEditingCell;
-                if (cell != null) cell.EditingCellFormattedValue = _Box.CurrentCell.Value;
-                _Box.CancelEdit();
-            }
+            else CloseEditor();
         }
 
         public void UpdateCurrentRow()
@@ -466,7 +482,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void AddNewRow()
         {
-            if (_View == null || !RowChanging()) return;
+            if (_View == null || !CellChanging(InvalidRowHandle)) return;
             DataRow row = _View.Table.NewRow();
             _View.Table.Rows.Add(row);
             int handle = IndexOf(row);
@@ -481,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (row == null) return;
             if (rowHandle == _Focused)
             {
-                if (_Box.IsCurrentCellInEditMode) _Box.CancelEdit();
+                CloseEditor();
                 _RowDirty = false;
             }
             row.Delete();
@@ -511,15 +527,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 _Box = grid.Box;
                 _Box.AutoGenerateColumns = false;
-                _Box.RowChanging = RowChanging;
+                _Box.CellChanging = CellChanging;
+                _Box.Committing = CommitEditor;
                 _Box.CurrentCellChanged += delegate { if (_Box.Rows.Count == RowCount) SyncFocus(); };
                 _Box.CellBeginEdit += delegate { _ShowingEditor = true; };
                 _Box.EditingControlShowing += OnEditingControlShowing;
                 _Box.CellContentClick += OnCellContentClick;
-                _Box.CellValidating += OnCellValidating;
-                _Box.CellValueChanged += OnCellValueChanged;
                 _Box.CellFormatting += OnCellFormatting;
-                _Box.Leave += delegate { PostEditor(); };
                 _Box.KeyDown += delegate(object sender, KeyEventArgs e) { if (KeyDown != null) KeyDown(this, e); };
                 _Box.DoubleClick += delegate(object sender, EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); };
             }
@@ -616,12 +630,93 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs());
         }
 
-        /// <summary>Commits the open editor and validates the focused row; false keeps focus on it.</summary>
-        private bool RowChanging()
+        /// <summary>Commits the open editor and, when focus goes to another row, validates the focused row; false keeps focus.</summary>
+        private bool CellChanging(int rowIndex)
         {
-            if (_Binding || _LastRow == null || _LastRow.RowState == DataRowState.Deleted || _LastRow.RowState == DataRowState.Detached) return true;
-            if (_Box.IsCurrentCellInEditMode && !_Box.EndEdit()) return false;
+            if (_Binding) return true;
+            if (!CommitEditor()) return false;
+            if (rowIndex == _Box.CurrentCellAddress.Y || _LastRow == null || _LastRow.RowState == DataRowState.Deleted || _LastRow.RowState == DataRowState.Detached) return true;
             return ValidateFocusedRow();
+        }
+
+        /// <summary>
+        /// Ends the open cell edit as DevExpress posts an editor: the column editor's Validating,
+        /// then ValidatingEditor (whose Value, Valid and ErrorText it follows), then the value goes
+        /// to the row and CellValueChanged is raised. An invalid value leaves the editor open.
+        /// The DataGridView's own edit is cancelled first, so handlers may write to the row.
+        /// </summary>
+        private bool CommitEditor()
+        {
+            if (_Box == null || !_Box.IsCurrentCellInEditMode) return true;
+            DataGridViewCell cell = _Box.CurrentCell;
+            GridColumn column = ColumnAt(cell.ColumnIndex);
+            DataRow row = GetDataRow(cell.RowIndex);
+            object typed = EditingValue;
+            if (column == null || row == null || TextOf(typed) == TextOf(row[column.FieldName]))
+            {
+                CloseEditor();
+                return true;
+            }
+            RepositoryItemTextEdit edit = column.RealColumnEdit as RepositoryItemTextEdit;
+            CancelEventArgs cancel = new CancelEventArgs();
+            if (edit != null) edit.RaiseValidating(_Editor, cancel);
+            if (cancel.Cancel) return false;
+            typed = EditingValue;
+            int rowIndex = cell.RowIndex;
+            CloseEditor();
+            BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(typed);
+            _Hide = false;
+            _InValidation = true;
+            try
+            {
+                if (ValidatingEditor != null) ValidatingEditor(this, args);
+            }
+            finally
+            {
+                _InValidation = false;
+            }
+            if (args.Valid && !_Hide)
+            {
+                try
+                {
+                    row[column.FieldName] = ToColumnValue(column.DataColumn, args.Value);
+                }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
+                {
+                    args.Valid = false;
+                    args.ErrorText = e.Message;
+                }
+            }
+            if (!args.Valid)
+            {
+                ReopenEditor(rowIndex, column, typed, args.ErrorText);
+                return false;
+            }
+            _Box[column.BoxColumn.Index, rowIndex].ErrorText = "";
+            if (_Hide) return true;
+            _RowDirty = true;
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(column, row[column.FieldName]));
+            return true;
+        }
+
+        private void CloseEditor()
+        {
+            if (_Box == null || !_Box.IsCurrentCellInEditMode) return;
+            IDataGridViewEditingCell cell = _Box.CurrentCell as IDataGridViewEditingCell;
+            if (cell != null) cell.EditingCellFormattedValue = _Box.CurrentCell.Value;
+            _Box.CancelEdit();
+        }
+
+        private void ReopenEditor(int rowIndex, GridColumn column, object typed, string errorText)
+        {
+            DataGridViewCell cell = _Box[column.BoxColumn.Index, rowIndex];
+            cell.ErrorText = errorText;
+            if (_Box.CurrentCell != cell || !_Box.BeginEdit(false)) return;
+            _ShowingEditor = true;
+            if (_Box.EditingControl != null) _Box.EditingControl.Text = TextOf(typed);
+            else ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = typed;
+            _ShowingEditor = false;
+            _EditorText = TextOf(typed);
         }
 
         private bool ValidateFocusedRow()
@@ -694,58 +789,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!(_Box.CurrentCell is DataGridViewCheckBoxCell) || !_Box.IsCurrentCellInEditMode) return;
             GridColumn column = ColumnAt(e.ColumnIndex);
             if (column != null && CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(column, _Box.CurrentCell.EditedFormattedValue));
-        }
-
-        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            _HasPending = false;
-            if (_Binding || !_Box.IsCurrentCellInEditMode) return;
-            GridColumn column = ColumnAt(e.ColumnIndex);
-            DataRow row = GetDataRow(e.RowIndex);
-            if (column == null || row == null) return;
-            object old = row[column.FieldName];
-            if (TextOf(e.FormattedValue) == TextOf(old)) return;
-            RepositoryItemTextEdit edit = column.RealColumnEdit as RepositoryItemTextEdit;
-            CancelEventArgs cancel = new CancelEventArgs();
-            if (edit != null) edit.RaiseValidating(_Box.EditingControl, cancel);
-            if (cancel.Cancel)
-            {
-                e.Cancel = true;
-                return;
-            }
-            BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
-            _Hide = false;
-            _InValidation = true;
-            try
-            {
-                if (ValidatingEditor != null) ValidatingEditor(this, args);
-            }
-            finally
-            {
-                _InValidation = false;
-            }
-            DataGridViewCell cell = _Box[e.ColumnIndex, e.RowIndex];
-            if (!args.Valid)
-            {
-                cell.ErrorText = args.ErrorText;
-                e.Cancel = true;
-                return;
-            }
-            cell.ErrorText = "";
-            _Pending = _Hide ? old : args.Value;
-            _HasPending = true;
-        }
-
-        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            GridColumn column = ColumnAt(e.ColumnIndex);
-            DataRow row = GetDataRow(e.RowIndex);
-            if (_Binding || !_HasPending || column == null || row == null) return;
-            _HasPending = false;
-            object value = ToColumnValue(column.DataColumn, _Pending);
-            if (!Equals(row[column.FieldName], value)) row[column.FieldName] = value;
-            _RowDirty = true;
-            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(column, row[column.FieldName]));
+            CommitEditor();
         }
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

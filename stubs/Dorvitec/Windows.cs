@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using Dorvitec.Common;
 using Dorvitec.Generic;
@@ -28,6 +31,12 @@ namespace Dorvitec.Windows
         public string GetCaption(string key)
         {
             return LanguageManager.GetLanguage(_CaptionForm, key);
+        }
+
+        /// <summary>Gives each column of the view the caption stored for its field.</summary>
+        public void SetGridViewCaptions(GridView view)
+        {
+            foreach (GridColumn column in view.Columns) column.Caption = GetCaption(column.FieldName);
         }
     }
 
@@ -91,6 +100,10 @@ namespace Dorvitec.Windows
     }
 
     public class RadioGroupDorvitec : RadioGroup
+    {
+    }
+
+    public class DataGridViewDorvitec : GridControl
     {
     }
 
