@@ -1,6 +1,7 @@
 // The host's part of the suite's shell: logs the data file's user in, opens each screen named
 // on the command line (SCREEN or SCREEN=ARG) in turn and prints what a caller reads back.
 using System;
+using System.Data;
 using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
@@ -27,12 +28,24 @@ namespace VipHost
                         Console.WriteLine("NewVip=" + newVip.NewVip);
                         Console.WriteLine("NewPsw=" + newVip.NewPsw);
                         break;
+                    case "FormVipGrad":
+                        FormVipGrad grades = new FormVipGrad();
+                        Console.WriteLine("DialogResult=" + grades.ShowDialog());
+                        Print(grades.ReturnValue);
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;
                 }
             }
             return 0;
+        }
+
+        private static void Print(DataTable table)
+        {
+            Console.WriteLine(table.TableName + ":");
+            foreach (DataRow row in table.Rows)
+                if (row.RowState != DataRowState.Deleted) Console.WriteLine("  " + string.Join(", ", row.ItemArray));
         }
     }
 }

@@ -151,11 +151,6 @@ namespace DevExpress.XtraGrid
     }
 }
 
-namespace DevExpress.XtraGrid.Views
-{
-    internal class NamespacePlaceholder { }
-}
-
 namespace DevExpress.XtraGrid.Repository
 {
     internal class NamespacePlaceholder { }

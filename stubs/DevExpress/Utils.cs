@@ -56,9 +56,7 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key)
-        {
-        }
+        public KeyShortcut(Keys key) { }
     }
 
     public class SuperToolTip

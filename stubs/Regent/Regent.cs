@@ -43,4 +43,9 @@ namespace Regent.Generic
     public class WebServiceRegentGeneric : WebServiceDorvitecGeneric
     {
     }
+
+    public static class GenericObject
+    {
+        public static string ConvertToString(object value) { return Dorvitec.Generic.GenericObject.ConvertToString(value); }
+    }
 }

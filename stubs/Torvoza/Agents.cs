@@ -24,6 +24,27 @@ namespace Torvoza.Com.Agent
     }
 }
 
+namespace Torvoza.Fgs.Agent
+{
+    public static class VipGrade
+    {
+        /// <summary>The grade table, as a table of its own DataSet.</summary>
+        public static DataTable SelectAll()
+        {
+            return Store.Result(Store.Table("VipGrade"), Store.Table("VipGrade").Select()).Tables[0];
+        }
+
+        /// <summary>Writes the whole grade table: the store holds the given rows afterwards.</summary>
+        public static void Save(DataSet ds)
+        {
+            DataTable grades = Store.Table("VipGrade");
+            grades.Clear();
+            foreach (DataRow row in ds.Tables[0].Rows)
+                if (row.RowState != DataRowState.Deleted) grades.ImportRow(row);
+        }
+    }
+}
+
 namespace Torvoza.Eip
 {
     public static class AccessRightManager
