@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
 using Dorvitec.Server;
+using Dorvitec.Windows;
 
 namespace VipHost
 {
@@ -32,6 +33,10 @@ namespace VipHost
                         FormVipGrad grades = new FormVipGrad();
                         Console.WriteLine("DialogResult=" + grades.ShowDialog());
                         Print(grades.ReturnValue);
+                        break;
+                    case "FormRecallbar":
+                        using (FormConsoleBase console = new FormConsoleBase())
+                            new FormRecallbar(console).ShowDialog();
                         break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);

@@ -60,6 +60,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
         public string key { get; set; }
         public object value { get; set; }
     }
+
+    /// <summary>The dictionary lists (the Dict table's DictType).</summary>
+    public enum DictType { ReCall, ReCallUser, DisposerType, ReCallResult }
 }
 
 namespace Dorvitec.Report.Script

@@ -55,5 +55,13 @@ namespace Torvoza.Eip
             string user = GlobalDorvitec.GlobalDorvitecObject == null ? "" : GlobalDorvitec.GlobalDorvitecObject.UserID;
             return Store.Rows("Rights", "UserID", user).Any(r => string.Equals(Convert.ToString(r["RightID"]), rightId, StringComparison.OrdinalIgnoreCase));
         }
+
+        /// <summary>Hides the toolbar's items but Close when the Rights table does not grant the module to the user.</summary>
+        public static void SetAccessRight(Torvoza.Controls.ToolbarManager toolbar, string moduleID)
+        {
+            if (IsHaveRight(moduleID)) return;
+            foreach (var item in toolbar.Items)
+                if (item.Key != Torvoza.Controls.ToolbarItems.Close) item.Value.Visible = false;
+        }
     }
 }

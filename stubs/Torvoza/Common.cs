@@ -1,0 +1,48 @@
+// Stand-in for the suite's Torvoza helpers: Torvoza.Common.GenericCommon (grid helpers),
+// Torvoza.Core.ConvertService (conversions) and Torvoza.Eip.LanguageManager (captions), handing
+// on to the Dorvitec ones and the grid stand-in.
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Torvoza.Common
+{
+    public static class GenericCommon
+    {
+        public static void GridViewBestFitColumns(GridView view)
+        {
+            view.BestFitColumns();
+        }
+    }
+}
+
+namespace Torvoza.Core
+{
+    public static class ConvertService
+    {
+        public static string ConvertToString(object value) { return Dorvitec.Generic.GenericObject.ConvertToString(value); }
+    }
+}
+
+namespace Torvoza.Eip
+{
+    public static class LanguageManager
+    {
+        /// <summary>The caption stored for the key in the form's section, the default text when none is.</summary>
+        public static string GetLanguage(string formID, string key, string defaultText)
+        {
+            string text = Dorvitec.Common.LanguageManager.GetLanguage(formID, key);
+            return text == key ? defaultText : text;
+        }
+
+        /// <summary>Captions the view's columns from the list (stored captions first); with hideOthers the columns not listed are hidden.</summary>
+        public static void GridViewSetCaption(GridView view, string formID, Dictionary<string, string> captions, bool hideOthers)
+        {
+            foreach (GridColumn column in view.Columns)
+            {
+                if (captions.ContainsKey(column.FieldName)) column.Caption = GetLanguage(formID, column.FieldName, captions[column.FieldName]);
+                else if (hideOthers) column.Visible = false;
+            }
+        }
+    }
+}
