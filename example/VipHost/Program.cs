@@ -27,6 +27,11 @@ namespace VipHost
                         Console.WriteLine("NewVip=" + newVip.NewVip);
                         Console.WriteLine("NewPsw=" + newVip.NewPsw);
                         break;
+                    case "FormVipOneConsumerCategory":
+                        string[] userShop = arg.Split(new[] { ',' }, 2);
+                        FormVipOneConsumerCategory category = new FormVipOneConsumerCategory(userShop[0], userShop.Length > 1 ? userShop[1] : "");
+                        Console.WriteLine("DialogResult=" + category.ShowDialog());
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

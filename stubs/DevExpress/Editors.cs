@@ -1,7 +1,9 @@
 // Stand-in for DevExpress.XtraEditors (DevExpress WinForms): the editor controls, each a thin
 // class on the nearest WinForms control, and XtraMessageBox handing on to MessageBox.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -384,6 +386,68 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (EditValueChanged != null) EditValueChanged(this, e);
+        }
+    }
+
+    public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
+    {
+        public void Add(object value)
+        {
+            base.Add(new CheckedListBoxItem(value));
+        }
+    }
+
+    public class CheckedComboBoxProperties : EditorProperties
+    {
+        private readonly CheckedListBoxItemCollection _Items;
+
+        public CheckedComboBoxProperties(Control owner, CheckedListBoxItemCollection items) : base(owner)
+        {
+            _Items = items;
+        }
+
+        public CheckedListBoxItemCollection Items { get { return _Items; } }
+        public string ShowAllItemCaption { get; set; }
+    }
+
+    /// <summary>
+    /// A text box of the checked items' values joined by ", "; its button drops down the items as
+    /// check boxes. Typed values check their items too. With none checked it shows ShowAllItemCaption.
+    /// </summary>
+    public class CheckedComboBoxEdit : TextEdit
+    {
+        private readonly CheckedListBoxItemCollection _Items = new CheckedListBoxItemCollection();
+        private readonly CheckedListBox _List = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None, IntegralHeight = false };
+        private readonly ToolStripDropDown _DropDown = new ToolStripDropDown();
+        private readonly CheckedComboBoxProperties _Properties;
+
+        public CheckedComboBoxEdit()
+        {
+            _Properties = new CheckedComboBoxProperties(this, _Items);
+            Button button = new Button { Text = "▼", Dock = DockStyle.Right, Width = 18, TabStop = false, Cursor = Cursors.Default };
+            button.Click += delegate { ShowPopup(); };
+            Controls.Add(button);
+            _DropDown.Items.Add(new ToolStripControlHost(_List));
+            _DropDown.Closed += delegate { Text = _List.CheckedItems.Count == 0 ? _Properties.ShowAllItemCaption : string.Join(", ", _List.CheckedItems.Cast<object>()); };
+        }
+
+        public new CheckedComboBoxProperties Properties { get { return _Properties; } }
+
+        private void ShowPopup()
+        {
+            _List.Items.Clear();
+            foreach (CheckedListBoxItem item in _Items) _List.Items.Add(item.Value, item.CheckState);
+            _DropDown.Font = Font;
+            _List.Size = new System.Drawing.Size(Width, _Items.Count * _List.ItemHeight + 4);
+            _DropDown.Show(this, 0, Height);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            string[] values = Text.Split(',').Select(v => v.Trim()).ToArray();
+            foreach (CheckedListBoxItem item in _Items)
+                item.CheckState = values.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
         }
     }
 

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -27,6 +28,7 @@ namespace DevExpress.XtraGrid
     {
         public const int NewItemRowHandle = -2147483647;
         private readonly GridBox _Box = new GridBox();
+        private readonly Panel _Footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
         private readonly GridControlNavigator _EmbeddedNavigator = new GridControlNavigator();
         private readonly List<BaseView> _ViewCollection = new List<BaseView>();
         private readonly List<RepositoryItem> _RepositoryItems = new List<RepositoryItem>();
@@ -44,9 +46,11 @@ namespace DevExpress.XtraGrid
             _Box.DataError += delegate { };
             _Box.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
             Controls.Add(_Box);
+            Controls.Add(_Footer);
         }
 
         internal GridBox Box { get { return _Box; } }
+        internal Panel Footer { get { return _Footer; } }
         internal DataView View { get; private set; }
         public event EventHandler DataSourceChanged;
         public GridControlNavigator EmbeddedNavigator { get { return _EmbeddedNavigator; } }
@@ -321,6 +325,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly List<GridGroupSummaryItem> _GroupSummary = new List<GridGroupSummaryItem>();
         private readonly List<StyleFormatCondition> _FormatConditions = new List<StyleFormatCondition>();
         private GridBox _Box;
+        private Panel _Footer;
         private DataView _View;
         private bool _Binding;
         private int _Focused = InvalidRowHandle;
@@ -511,6 +516,31 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void UpdateTotalSummary()
         {
             if (_Box != null) _Box.Invalidate();
+            if (_Footer != null) _Footer.Invalidate();
+        }
+
+        /// <summary>Writes the visible columns to an .xls workbook: the captions, the rows, then the footer sums.</summary>
+        public void ExportToXls(string path)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet();
+            GridColumn[] columns = _Columns.Where(c => c.Visible).OrderBy(c => c.Order).ToArray();
+            NPOI.SS.UserModel.IRow header = sheet.CreateRow(0), footer = null;
+            for (int i = 0; i < columns.Length; i++)
+            {
+                header.CreateCell(i).SetCellValue(columns[i].Caption);
+                for (int r = 0; r < RowCount; r++)
+                {
+                    object value = GetRowCellValue(r, columns[i].FieldName);
+                    NPOI.SS.UserModel.IRow row = sheet.GetRow(r + 1) ?? sheet.CreateRow(r + 1);
+                    TypeCode type = Convert.GetTypeCode(value);
+                    if (type >= TypeCode.SByte && type <= TypeCode.Decimal) row.CreateCell(i).SetCellValue(Convert.ToDouble(value));
+                    else if (type != TypeCode.DBNull && type != TypeCode.Empty) row.CreateCell(i).SetCellValue(columns[i].DisplayFormat.Format(value));
+                }
+                object sum = _OptionsView.ShowFooter ? columns[i].SummaryItem.SummaryValue : null;
+                if (sum != null) (footer ?? (footer = sheet.CreateRow(RowCount + 1))).CreateCell(i).SetCellValue(Convert.ToDouble(sum));
+            }
+            using (FileStream file = File.Create(path)) book.Write(file);
         }
 
         public void Focus()
@@ -526,6 +556,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_Box != grid.Box)
             {
                 _Box = grid.Box;
+                _Footer = grid.Footer;
+                _Footer.Paint += OnFooterPaint;
+                _Box.Scroll += delegate { _Footer.Invalidate(); };
+                _Box.ColumnWidthChanged += delegate { _Footer.Invalidate(); };
                 _Box.AutoGenerateColumns = false;
                 _Box.CellChanging = CellChanging;
                 _Box.Committing = CommitEditor;
@@ -581,6 +615,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_Box == null) return;
             _Box.AutoSizeColumnsMode = _OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn column in _Columns) column.Apply();
+            _Footer.Visible = _OptionsView.ShowFooter;
+            _Footer.Invalidate();
+        }
+
+        /// <summary>Draws each column's footer sum under the column.</summary>
+        private void OnFooterPaint(object sender, PaintEventArgs e)
+        {
+            Color color = _Appearance.FooterPanel.Options.UseForeColor ? _Appearance.FooterPanel.ForeColor : _Box.ForeColor;
+            foreach (GridColumn column in _Columns)
+            {
+                object sum = column.BoxColumn == null || !column.Visible ? null : column.SummaryItem.SummaryValue;
+                if (sum == null) continue;
+                Rectangle cell = _Box.GetColumnDisplayRectangle(column.BoxColumn.Index, false);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(sum), _Box.Font, new Rectangle(cell.X, 0, cell.Width - 2, _Footer.Height), color, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
         }
 
         private GridColumn ColumnAt(int index)
@@ -614,6 +663,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
             SyncFocus();
+            _Footer.Invalidate();
         }
 
         private void SyncFocus()

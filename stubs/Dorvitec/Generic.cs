@@ -20,6 +20,16 @@ namespace Dorvitec.Generic
         public string UserName { get; set; }
         public string ShopID { get; set; }
         public string ShopName { get; set; }
+        public RightList RightListObject { get; } = new RightList();
+    }
+
+    /// <summary>The logged-in user's rights, kept in the Rights table.</summary>
+    public class RightList
+    {
+        public bool IsHaveModuleRight(string moduleID)
+        {
+            return Torvoza.Eip.AccessRightManager.IsHaveRight(moduleID);
+        }
     }
 
     public static class GenericObject

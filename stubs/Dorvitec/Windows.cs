@@ -105,6 +105,7 @@ namespace Dorvitec.Windows
 
     public class DataGridViewDorvitec : GridControl
     {
+        public string ButtonName { get; set; }
     }
 
     public class PanelDorvitec : Panel, ISupportInitialize
