@@ -38,6 +38,11 @@ namespace VipHost
                         using (FormConsoleBase console = new FormConsoleBase())
                             new FormRecallbar(console).ShowDialog();
                         break;
+                    case "FormVipOneConsumerCategory":
+                        string[] userShop = arg.Split(new[] { ',' }, 2);
+                        FormVipOneConsumerCategory category = new FormVipOneConsumerCategory(userShop[0], userShop.Length > 1 ? userShop[1] : "");
+                        Console.WriteLine("DialogResult=" + category.ShowDialog());
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;
