@@ -1,6 +1,7 @@
 // The host's part of the suite's shell: logs the data file's user in, opens each screen named
 // on the command line (SCREEN or SCREEN=ARG) in turn and prints what a caller reads back.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
@@ -26,6 +27,18 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + newVip.ShowDialog());
                         Console.WriteLine("NewVip=" + newVip.NewVip);
                         Console.WriteLine("NewPsw=" + newVip.NewPsw);
+                        break;
+                    case "FormRetailReturnSelect":
+                        FormRetailReturnSelect returnSelect = new FormRetailReturnSelect(global);
+                        Console.WriteLine("DialogResult=" + returnSelect.ShowDialog());
+                        if (returnSelect.DialogResult != DialogResult.OK) break;
+                        Console.WriteLine("ReturnType=" + returnSelect.ReturnType);
+                        foreach (System.Data.DataTable table in returnSelect.ReturnData.Tables)
+                        {
+                            Console.WriteLine("[" + table.TableName + "]");
+                            foreach (System.Data.DataRow row in table.Rows)
+                                Console.WriteLine(string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + row[c])));
+                        }
                         break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);

@@ -284,6 +284,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly RadioGroupProperties _Properties;
         private object _EditValue;
+        private int _Index = -1;
 
         public RadioGroup()
         {
@@ -294,15 +295,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler SelectedIndexChanged;
         public event EventHandler EditValueChanged;
 
+        /// <summary>The chosen item; of items with equal values, the one chosen last.</summary>
         public int SelectedIndex
         {
             get
             {
+                if (_Index >= 0 && _Index < Properties.Items.Count && Equals(Properties.Items[_Index].Value, _EditValue)) return _Index;
                 for (int i = 0; i < Properties.Items.Count; i++)
                     if (Equals(Properties.Items[i].Value, _EditValue)) return i;
                 return -1;
             }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            set
+            {
+                _Index = value;
+                EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            }
         }
 
         public object EditValue

@@ -705,6 +705,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             IDataGridViewEditingCell cell = _Box.CurrentCell as IDataGridViewEditingCell;
             if (cell != null) cell.EditingCellFormattedValue = _Box.CurrentCell.Value;
             _Box.CancelEdit();
+            if (cell != null) cell.EditingCellValueChanged = false;
         }
 
         private void ReopenEditor(int rowIndex, GridColumn column, object typed, string errorText)

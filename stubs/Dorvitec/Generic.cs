@@ -1,6 +1,8 @@
 // Stand-in for the suite framework's Dorvitec.Generic: the session object, conversions and the
 // enums the screens share.
 using System;
+using System.Data;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -20,6 +22,20 @@ namespace Dorvitec.Generic
         public string UserName { get; set; }
         public string ShopID { get; set; }
         public string ShopName { get; set; }
+
+        /// <summary>Whether the suite runs in VIP mode (the host's setting).</summary>
+        public static bool VipMode { get; set; }
+
+        public RightList RightListObject { get; } = new RightList();
+    }
+
+    /// <summary>The module rights of the logged-in user.</summary>
+    public class RightList
+    {
+        public bool IsHaveModuleRight(string moduleID)
+        {
+            return Torvoza.Eip.AccessRightManager.IsHaveRight(moduleID);
+        }
     }
 
     public static class GenericObject
@@ -32,6 +48,29 @@ namespace Dorvitec.Generic
         public static int ConvertToInt(object value)
         {
             return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0 : Convert.ToInt32(value);
+        }
+
+        public static decimal ConvertToDecimal(object value)
+        {
+            return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0m : Convert.ToDecimal(value);
+        }
+
+        /// <summary>The part of "ID/Name" before the separator; the whole text when it has none.</summary>
+        public static string SplitID(string text, string separator)
+        {
+            int at = text.IndexOf(separator, StringComparison.Ordinal);
+            return at < 0 ? text : text.Substring(0, at);
+        }
+
+        public static bool IsHasRow(DataTable table)
+        {
+            return table != null && table.Rows.Count > 0;
+        }
+
+        /// <summary>The first row of the table that the filter selects; null for no table or no match.</summary>
+        public static DataRow GetDataRowByDataTableSelect(DataTable table, string filter)
+        {
+            return table == null ? null : table.Select(filter).FirstOrDefault();
         }
 
         public static bool ConvertToBoolean(object value)

@@ -28,6 +28,20 @@ namespace Torvoza.Eip
 {
     public static class AccessRightManager
     {
+        /// <summary>The older rights scheme is on when the option IsCompatibleMode is "1".</summary>
+        public static bool IsCompatibleMode
+        {
+            get { return Store.Option("IsCompatibleMode") == "1"; }
+        }
+
+        private static string _CompatibleIDList;
+
+        /// <summary>Keeps the right IDs a screen checks under the older scheme.</summary>
+        public static void SetCompatibleIDList(string idList)
+        {
+            _CompatibleIDList = idList;
+        }
+
         /// <summary>Whether the Rights table grants the right to the logged-in user.</summary>
         public static bool IsHaveRight(string rightId)
         {
