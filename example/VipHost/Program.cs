@@ -2,6 +2,7 @@
 // on the command line (SCREEN or SCREEN=ARG) in turn and prints what a caller reads back.
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
@@ -42,6 +43,18 @@ namespace VipHost
                         string[] userShop = arg.Split(new[] { ',' }, 2);
                         FormVipOneConsumerCategory category = new FormVipOneConsumerCategory(userShop[0], userShop.Length > 1 ? userShop[1] : "");
                         Console.WriteLine("DialogResult=" + category.ShowDialog());
+                        break;
+                    case "FormRetailReturnSelect":
+                        FormRetailReturnSelect returnSelect = new FormRetailReturnSelect(global);
+                        Console.WriteLine("DialogResult=" + returnSelect.ShowDialog());
+                        if (returnSelect.DialogResult != DialogResult.OK) break;
+                        Console.WriteLine("ReturnType=" + returnSelect.ReturnType);
+                        foreach (System.Data.DataTable table in returnSelect.ReturnData.Tables)
+                        {
+                            Console.WriteLine("[" + table.TableName + "]");
+                            foreach (System.Data.DataRow row in table.Rows)
+                                Console.WriteLine(string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + row[c])));
+                        }
                         break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);

@@ -1,9 +1,11 @@
-// Stand-in for the suite's Torvoza helpers: Torvoza.Common.GenericCommon (grid helpers),
+// Stand-in for the suite's Torvoza helpers: Torvoza.Common.GenericCommon (grid and row helpers),
 // Torvoza.Core.ConvertService (conversions) and Torvoza.Eip.LanguageManager (captions), handing
 // on to the Dorvitec ones and the grid stand-in.
 using System.Collections.Generic;
+using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using Dorvitec.Generic;
 
 namespace Torvoza.Common
 {
@@ -12,6 +14,16 @@ namespace Torvoza.Common
         public static void GridViewBestFitColumns(GridView view)
         {
             view.BestFitColumns();
+        }
+
+        public static DataRow GetDataRowByDataTableSelect(DataTable table, string filter)
+        {
+            return GenericObject.GetDataRowByDataTableSelect(table, filter);
+        }
+
+        public static bool IsHasRow(DataTable table)
+        {
+            return GenericObject.IsHasRow(table);
         }
     }
 }
