@@ -5,6 +5,7 @@ using DevExpress.XtraEditors.Repository;
 using Dorvitec.Windows;
 using Dorvitec.Generic;
 using Dorvitec.Common;
+using WsDorvitecModule = Dorvitec.Generic.WsDorvitecModule;
 
 
 

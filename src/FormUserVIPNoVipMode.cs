@@ -8,6 +8,8 @@ using Dorvitec.Generic;
 using Dorvitec.Windows;
 using System.Text.RegularExpressions;
 using Dorvitec.Common;
+using WsDorvitecGeneric = Dorvitec.Generic.WsDorvitecGeneric;
+using WsDorvitecModule = Dorvitec.Generic.WsDorvitecModule;
 
 namespace CalveDex
 {
@@ -758,10 +760,10 @@ namespace CalveDex
                     break;
 				case "ChangeCard":
 				{
-					FormChangeCard fCC = new FormChangeCard(MainConsole.globalDorvitec,this.txtVIP.Text,comVipGrade.Text.Trim());
+					FormInputNewVip fCC = new FormInputNewVip(MainConsole.globalDorvitec,this.txtVIP.Text);
 						if(fCC.ShowDialog() == DialogResult.OK)
 						{
-							this._AcceptID = fCC.GetNewVip;
+							this._AcceptID = fCC.NewVip;
 							GetUnPostedBills(this._AcceptID);
 						}
 				}

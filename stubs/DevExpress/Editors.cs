@@ -83,6 +83,7 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler EditValueChanged;
+        public event InvalidValueExceptionEventHandler InvalidValue;
 
         [Bindable(true)]
         public object EditValue
@@ -127,7 +128,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A date editor on a text box: empty or a date shown in its display format.</summary>
+    /// <summary>A date editor on a text box: empty (also for DateTime.MinValue, the null date) or a date shown in its display format.</summary>
     public class DateEdit : TextEdit
     {
         public DateTime DateTime
@@ -146,7 +147,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 string format = string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "yyyy-MM-dd" : Properties.DisplayFormat.FormatString;
-                base.EditValue = value is DateTime ? ((DateTime)value).ToString(format) : value;
+                base.EditValue = value is DateTime && (DateTime)value != DateTime.MinValue ? ((DateTime)value).ToString(format) : value is DateTime ? "" : value;
             }
         }
     }
@@ -342,19 +343,12 @@ namespace DevExpress.XtraEditors
         }
 
         public ComboBox.ObjectCollection Items { get { return _Owner.Items; } }
-
-        public new TextEditStyles TextEditStyle
-        {
-            get { return base.TextEditStyle; }
-            set
-            {
-                base.TextEditStyle = value;
-                _Owner.DropDownStyle = value == TextEditStyles.DisableTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
-            }
-        }
     }
 
-    /// <summary>A drop-down list whose EditValue is the chosen item or the typed text.</summary>
+    /// <summary>
+    /// A drop-down list whose EditValue is the chosen item or the typed text; with
+    /// DisableTextEditor the user only picks, while the code may still set any text.
+    /// </summary>
     public class ComboBoxEdit : ComboBox
     {
         private readonly ComboBoxProperties _Properties;
@@ -384,6 +378,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (EditValueChanged != null) EditValueChanged(this, e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            e.Handled = Properties.TextEditStyle == TextEditStyles.DisableTextEditor;
+            base.OnKeyPress(e);
         }
     }
 

@@ -6,7 +6,7 @@ using System.Text;
 
 namespace Dorvitec.Generic
 {
-    public enum VersionMode { Server, Local }
+    public enum VersionMode { Server, Local, Shop }
 
     public enum VipFromType { Single, Multi, Offline, InquireOnline }
 
@@ -20,6 +20,17 @@ namespace Dorvitec.Generic
         public string UserName { get; set; }
         public string ShopID { get; set; }
         public string ShopName { get; set; }
+
+        /// <summary>The rights of the logged-in user, from the store's Rights table.</summary>
+        public RightList RightListObject { get { return new RightList(); } }
+    }
+
+    public class RightList
+    {
+        public bool IsHaveModuleRight(string rightName)
+        {
+            return Torvoza.Eip.AccessRightManager.IsHaveRight(rightName);
+        }
     }
 
     public static class GenericObject
@@ -32,6 +43,23 @@ namespace Dorvitec.Generic
         public static int ConvertToInt(object value)
         {
             return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0 : Convert.ToInt32(value);
+        }
+
+        public static decimal ConvertToDecimal(object value)
+        {
+            return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0m : Convert.ToDecimal(value);
+        }
+
+        /// <summary>Full-width characters (and the ideographic space) turned into their half-width forms.</summary>
+        public static string ConvertSBCCaseToDBCCase(string text)
+        {
+            char[] chars = text.ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+            {
+                if (chars[i] == '\u3000') chars[i] = ' ';
+                else if (chars[i] >= '\uFF01' && chars[i] <= '\uFF5E') chars[i] = (char)(chars[i] - 0xFEE0);
+            }
+            return new string(chars);
         }
 
         public static bool ConvertToBoolean(object value)

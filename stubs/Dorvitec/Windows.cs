@@ -20,6 +20,12 @@ namespace Dorvitec.Windows
         private readonly UserLookAndFeel _LookAndFeel = new UserLookAndFeel();
         private string _CaptionForm = "";
 
+        /// <summary>The dialogs see the keys typed in their editors first (F2 and the like).</summary>
+        public FormDialogDorvitec()
+        {
+            KeyPreview = true;
+        }
+
         public string Language { get; set; }
         public UserLookAndFeel LookAndFeel { get { return _LookAndFeel; } }
 
@@ -43,6 +49,13 @@ namespace Dorvitec.Windows
     public class ButtonDorvitec : Button
     {
         private readonly AppearanceObject _Appearance = new AppearanceObject();
+
+        /// <summary>An image from the button's ImageList stands at its left, beside the text.</summary>
+        public ButtonDorvitec()
+        {
+            ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        }
+
         public AppearanceObject Appearance { get { return _Appearance; } }
         public string ButtonName { get; set; }
     }
@@ -95,8 +108,13 @@ namespace Dorvitec.Windows
     {
     }
 
+    /// <summary>The dictionary settings are kept; the lists are filled by explicit Dictionary calls.</summary>
     public class ComboBoxEditDorvitec : ComboBoxEdit
     {
+        public bool dictSel { get; set; }
+        public Dorvitec.Generic.WsDorvitecGeneric.DictType dictType { get; set; }
+        public bool IsInited { get; set; }
+        public bool OnlyInitOneTime { get; set; }
     }
 
     public class RadioGroupDorvitec : RadioGroup
@@ -115,6 +133,21 @@ namespace Dorvitec.Windows
 
     public class GroupBoxDorvitec : GroupBox, ISupportInitialize
     {
+        private bool _ShowCaption = true;
+
+        /// <summary>Without its caption the box shows no text.</summary>
+        public bool ShowCaption
+        {
+            get { return _ShowCaption; }
+            set { _ShowCaption = value; Text = Text; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = _ShowCaption ? value : ""; }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

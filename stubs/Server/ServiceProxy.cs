@@ -14,6 +14,14 @@ namespace Dorvitec.Server
             return value;
         }
 
+        /// <summary>A list answer: ReturnID 1 when it holds rows, 0 when it is empty.</summary>
+        protected T[] List<T>(T[] rows)
+        {
+            ReturnID = rows.Length > 0 ? 1 : 0;
+            ReturnMessage = "";
+            return rows;
+        }
+
         protected T Fail<T>(string message, T value)
         {
             ReturnID = -1;

@@ -9,7 +9,8 @@ namespace Dorvitec.Generic
     {
         /// <summary>
         /// Moves the member of oldVip to newVip (made by the store when autoCreate) with the new
-        /// password hash; an unposted card already holding newVip gives way. Returns the new number.
+        /// password hash, noting the old card and the day of the change; an unposted card already
+        /// holding newVip gives way. Returns the new number.
         /// </summary>
         public string CustomerVipExExchangeVip(string oldVip, string newVip, bool flag, string md5Password, bool autoCreate)
         {
@@ -21,6 +22,8 @@ namespace Dorvitec.Generic
             if (taken != null) taken.Delete();
             member["Vip"] = newVip;
             member["Passwords"] = md5Password;
+            member["OldVip"] = oldVip;
+            member["LossReportTime"] = System.DateTime.Today;
             return Done(newVip);
         }
     }
