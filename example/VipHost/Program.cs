@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
@@ -36,7 +37,7 @@ namespace VipHost
                         Print(grades.ReturnValue);
                         break;
                     case "FormRecallbar":
-                        using (FormConsoleBase console = new FormConsoleBase())
+                        using (FormConsoleBase console = new FormConsoleBase(global))
                             new FormRecallbar(console).ShowDialog();
                         break;
                     case "FormVipOneConsumerCategory":
@@ -49,12 +50,21 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + returnSelect.ShowDialog());
                         if (returnSelect.DialogResult != DialogResult.OK) break;
                         Console.WriteLine("ReturnType=" + returnSelect.ReturnType);
-                        foreach (System.Data.DataTable table in returnSelect.ReturnData.Tables)
-                        {
-                            Console.WriteLine("[" + table.TableName + "]");
-                            foreach (System.Data.DataRow row in table.Rows)
-                                Console.WriteLine(string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + row[c])));
-                        }
+                        foreach (DataTable table in returnSelect.ReturnData.Tables) Print(table);
+                        break;
+                    case "FormUserVIPNoVipMode":
+                        FormConsoleBase areaConsole = new FormConsoleBase(global);
+                        areaConsole.WorkArea = new FormUserVIPNoVipMode(areaConsole);
+                        Application.Run(areaConsole);
+                        break;
+                    case "FindUserVIP":
+                        FindUserVIP find = new FindUserVIP(global);
+                        find.Filter = new Dorvitec.Generic.WsDorvitecModule.CustomerVipFilter();
+                        DialogResult result = find.ShowDialog();
+                        Console.WriteLine("DialogResult=" + result);
+                        if (result == DialogResult.OK)
+                            foreach (PropertyInfo field in find.Filter.GetType().GetProperties())
+                                Console.WriteLine("Filter." + field.Name + "=" + field.GetValue(find.Filter, null));
                         break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
@@ -66,9 +76,10 @@ namespace VipHost
 
         private static void Print(DataTable table)
         {
-            Console.WriteLine(table.TableName + ":");
+            Console.WriteLine("[" + table.TableName + "]");
             foreach (DataRow row in table.Rows)
-                if (row.RowState != DataRowState.Deleted) Console.WriteLine("  " + string.Join(", ", row.ItemArray));
+                if (row.RowState != DataRowState.Deleted)
+                    Console.WriteLine(string.Join(" ", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + row[c])));
         }
     }
 }

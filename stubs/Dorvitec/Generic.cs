@@ -8,7 +8,7 @@ using System.Text;
 
 namespace Dorvitec.Generic
 {
-    public enum VersionMode { Server, Local }
+    public enum VersionMode { Server, Local, Shop }
 
     public enum VipFromType { Single, Multi, Offline, InquireOnline }
 
@@ -73,6 +73,18 @@ namespace Dorvitec.Generic
             return table == null ? null : table.Select(filter).FirstOrDefault();
         }
 
+        /// <summary>Full-width characters (and the ideographic space) turned into their half-width forms.</summary>
+        public static string ConvertSBCCaseToDBCCase(string text)
+        {
+            char[] chars = text.ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+            {
+                if (chars[i] == '\u3000') chars[i] = ' ';
+                else if (chars[i] >= '\uFF01' && chars[i] <= '\uFF5E') chars[i] = (char)(chars[i] - 0xFEE0);
+            }
+            return new string(chars);
+        }
+
         public static bool ConvertToBoolean(object value)
         {
             string text = ConvertToString(value).Trim();
@@ -101,7 +113,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
     }
 
     /// <summary>The dictionary lists (the Dict table's DictType).</summary>
-    public enum DictType { ReCall, ReCallUser, DisposerType, ReCallResult }
+    public enum DictType { None, Guest, CustomerVip, VipSex, ReCall, ReCallUser, DisposerType, ReCallResult }
 }
 
 namespace Dorvitec.Report.Script

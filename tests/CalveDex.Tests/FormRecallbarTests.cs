@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
+using Dorvitec.Generic;
 using Dorvitec.Server;
 using Dorvitec.Windows;
 using Xunit;
@@ -17,7 +18,7 @@ namespace CalveDex.Tests
         private static FormRecallbar Open()
         {
             Ui.Login();
-            return Ui.Show(new FormRecallbar(new FormConsoleBase()));
+            return Ui.Show(new FormRecallbar(new FormConsoleBase(GlobalDorvitec.GlobalDorvitecObject)));
         }
 
         private static ToolStripItem Item(Form form, string name)
@@ -174,7 +175,7 @@ namespace CalveDex.Tests
         {
             Ui.Login();
             Store.Row("Rights", "RightID", "PosVipReturnCall").Delete();
-            using (FormRecallbar form = Ui.Show(new FormRecallbar(new FormConsoleBase())))
+            using (FormRecallbar form = Ui.Show(new FormRecallbar(new FormConsoleBase(GlobalDorvitec.GlobalDorvitecObject))))
             {
                 Assert.Equal(new[] { "Close" }, Ui.Find<Bar>(form, "barNavigation").Items.OfType<BarItem>().Where(i => i.Available).Select(i => i.Name).ToArray());
             }
