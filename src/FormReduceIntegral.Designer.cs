@@ -71,10 +71,10 @@ namespace CalveDex
             this.panelDorvitec1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            this.panelDorvitec1.Controls.Add(this.cboReduceIntegral);
             this.panelDorvitec1.Controls.Add(this.tableLayoutPanel1);
             this.panelDorvitec1.Controls.Add(this.dgMapping);
             this.panelDorvitec1.Controls.Add(this.labelDorvitec5);
-            this.panelDorvitec1.Controls.Add(this.cboReduceIntegral);
             this.panelDorvitec1.Location = new System.Drawing.Point(1, 1);
             this.panelDorvitec1.Margin = new System.Windows.Forms.Padding(1);
             this.panelDorvitec1.Name = "panelDorvitec1";

@@ -5,6 +5,9 @@ using Dorvitec.Generic;
 using Dorvitec.Windows;
 using DevExpress.XtraGrid.Views.Base;
 using Dorvitec.LocalBusiness;
+using Common = Dorvitec.Common;
+using Generic = Dorvitec.Generic;
+using Vip = CalveDex;
 
 namespace CalveDex
 {

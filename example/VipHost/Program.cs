@@ -33,6 +33,13 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + grades.ShowDialog());
                         Print(grades.ReturnValue);
                         break;
+                    case "FormReduceIntegral":
+                        // A sale of 100.00 on tags of 125.00: a goods discount of 0.8.
+                        FormReduceIntegral reduce = new FormReduceIntegral(arg, global, true, 100m / 125m) { SalseAmount = 100m, DpAmount = 125m };
+                        Console.WriteLine("DialogResult=" + reduce.ShowDialog());
+                        Console.WriteLine("Amount=" + reduce.Amount);
+                        Console.WriteLine("Integral=" + reduce.Integral);
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

@@ -173,9 +173,26 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A number editor on a text box: Value is the decimal shown.</summary>
+    /// <summary>
+    /// A number editor on a text box: Value is the decimal shown. IsModified turns true when the
+    /// user types (not when code sets the value) and false when the value is validated.
+    /// </summary>
     public class SpinEdit : TextEdit
     {
+        public bool IsModified { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (!ReadOnly) IsModified = true;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            base.OnValidated(e);
+            IsModified = false;
+        }
+
         public decimal Value
         {
             get
@@ -358,6 +375,7 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ComboBox
     {
         private readonly ComboBoxProperties _Properties;
+        private string _LastText = "";
 
         public ComboBoxEdit()
         {
@@ -383,6 +401,20 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            OnEditValueChanged(e);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            OnEditValueChanged(e);
+        }
+
+        /// <summary>Raises EditValueChanged once a change, whether the text was typed or picked from the list.</summary>
+        private void OnEditValueChanged(EventArgs e)
+        {
+            if (Text == _LastText) return;
+            _LastText = Text;
             if (EditValueChanged != null) EditValueChanged(this, e);
         }
     }

@@ -34,6 +34,13 @@ namespace Dorvitec.Generic
             return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0 : Convert.ToInt32(value);
         }
 
+        /// <summary>The number the value or its text holds, 0 when it holds none.</summary>
+        public static decimal ConvertToDecimal(object value)
+        {
+            decimal result;
+            return decimal.TryParse(ConvertToString(value), out result) ? result : 0m;
+        }
+
         public static bool ConvertToBoolean(object value)
         {
             string text = ConvertToString(value).Trim();
@@ -60,6 +67,8 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
         public string key { get; set; }
         public object value { get; set; }
     }
+
+    public enum DictType { CustomerVip }
 }
 
 namespace Dorvitec.Report.Script

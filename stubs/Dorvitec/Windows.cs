@@ -95,8 +95,13 @@ namespace Dorvitec.Windows
     {
     }
 
+    /// <summary>A combo box; the dictionary settings are kept, the callers fill the items themselves.</summary>
     public class ComboBoxEditDorvitec : ComboBoxEdit
     {
+        public bool dictSel { get; set; }
+        public Dorvitec.Generic.WsDorvitecGeneric.DictType dictType { get; set; }
+        public bool IsInited { get; set; }
+        public bool OnlyInitOneTime { get; set; }
     }
 
     public class RadioGroupDorvitec : RadioGroup

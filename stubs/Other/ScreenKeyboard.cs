@@ -1,6 +1,7 @@
 // Stand-in for the suite's on-screen keyboard (ScreenKeyboard.ScreenKeyboard): a small window
 // whose keys type into the control it was opened for.
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ScreenKeyboard
@@ -28,9 +29,13 @@ namespace ScreenKeyboard
             ClientSize = new Size(400, 160);
         }
 
+        /// <summary>Types as the user's key would: the target's KeyPress first, which may refuse the key.</summary>
         private void Type(char key)
         {
             if (_Target == null) return;
+            KeyPressEventArgs press = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_Target, new object[] { press });
+            if (press.Handled) return;
             string text = _Target.Text;
             _Target.Text = key == '\b' ? (text.Length > 0 ? text.Substring(0, text.Length - 1) : text) : text + key;
         }
