@@ -114,7 +114,7 @@ namespace Torvoza.Vip
 
 namespace Torvoza.Vip.Agent
 {
-    public static class CustomerVip
+    public static partial class CustomerVip
     {
         /// <summary>
         /// The members that match every row of the filter (UserVIPFilter.GetFilter): the start date
