@@ -86,5 +86,10 @@ namespace CalveDex
             Dorvitec.Common.Utility.AddFilter("Customer_ID", customer_ID, dt);
             return ds;
         }
+
+        public static void ShowMessage(string text, string caption)
+        {
+            Dorvitec.Common.Utility.ShowMessage(text, caption);
+        }
 	}
 }

@@ -112,6 +112,13 @@ namespace DevExpress.XtraGrid
             if (Committing == null || Committing()) base.OnMouseDown(e);
         }
 
+        /// <summary>Mono drops the focus with a focused editor it removes; the grid takes it back.</summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (e.Control.Focused) Focus();
+        }
+
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && Committing != null && !Committing()) return true;

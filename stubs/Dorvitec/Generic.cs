@@ -20,6 +20,7 @@ namespace Dorvitec.Generic
         public string UserName { get; set; }
         public string ShopID { get; set; }
         public string ShopName { get; set; }
+        public string ShopDate { get; set; }
     }
 
     public static class GenericObject
@@ -32,6 +33,16 @@ namespace Dorvitec.Generic
         public static int ConvertToInt(object value)
         {
             return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0 : Convert.ToInt32(value);
+        }
+
+        public static decimal ConvertToDecimal(object value)
+        {
+            return value == null || value == DBNull.Value || value.ToString().Trim() == "" ? 0m : Convert.ToDecimal(value);
+        }
+
+        public static bool IsHasRow(System.Data.DataTable table)
+        {
+            return table != null && table.Rows.Count > 0;
         }
 
         public static bool ConvertToBoolean(object value)

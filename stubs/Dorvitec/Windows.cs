@@ -115,6 +115,21 @@ namespace Dorvitec.Windows
 
     public class GroupBoxDorvitec : GroupBox, ISupportInitialize
     {
+        private bool _ShowCaption = true;
+
+        /// <summary>Without its caption the box shows no text.</summary>
+        public bool ShowCaption
+        {
+            get { return _ShowCaption; }
+            set { _ShowCaption = value; Text = Text; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = _ShowCaption ? value : ""; }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

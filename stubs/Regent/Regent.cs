@@ -1,5 +1,7 @@
 // Stand-in for Regent.*, the older name of the suite's framework: thin subclasses of, and
 // hand-ons to, the Dorvitec stand-ins.
+using System;
+using System.Data;
 using Dorvitec.Generic;
 using Dorvitec.Windows;
 
@@ -7,6 +9,7 @@ namespace Regent.Windows
 {
     public class FormDialogRegent : FormDialogDorvitec
     {
+        protected WebServiceDorvitecGeneric _RegentGeneric { get { return _DorvitecGeneric; } }
     }
 
     public class UserControlRegent : UserControlDorvitec
@@ -42,5 +45,50 @@ namespace Regent.Generic
 
     public class WebServiceRegentGeneric : WebServiceDorvitecGeneric
     {
+        public new WsRegentGeneric.Property[] GetLocaleString(string formID, string languageID)
+        {
+            return Array.ConvertAll(base.GetLocaleString(formID, languageID), p => new WsRegentGeneric.Property { key = p.key, value = p.value });
+        }
     }
+
+    public static class WsRegentGeneric
+    {
+        public class Property : Dorvitec.Generic.WsDorvitecGeneric.Property
+        {
+        }
+    }
+
+    public static class GenericObject
+    {
+        public static string ConvertToString(object value)
+        {
+            return Dorvitec.Generic.GenericObject.ConvertToString(value);
+        }
+
+        public static decimal ConvertToDecimal(object value)
+        {
+            return Dorvitec.Generic.GenericObject.ConvertToDecimal(value);
+        }
+
+        public static bool IsHasRow(DataTable table)
+        {
+            return Dorvitec.Generic.GenericObject.IsHasRow(table);
+        }
+    }
+}
+
+namespace Regent.Generic.GlobalRegent
+{
+    /// <summary>The logged-in session under its older name.</summary>
+    public static class GlobalRegentObject
+    {
+        public static string ShopDate { get { return GlobalDorvitec.GlobalDorvitecObject.ShopDate; } }
+        public static string ShopID { get { return GlobalDorvitec.GlobalDorvitecObject.ShopID; } }
+        public static string LanguageID { get { return GlobalDorvitec.GlobalDorvitecObject.LanguageID; } }
+    }
+}
+
+namespace Regent.Common
+{
+    internal class NamespacePlaceholder { }
 }

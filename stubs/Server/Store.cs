@@ -45,6 +45,7 @@ namespace Dorvitec.Server
                 UserName = (string)user["UserName"],
                 ShopID = (string)user["ShopID"],
                 ShopName = shop == null ? "" : (string)shop["Customer_Na"],
+                ShopDate = DateTime.Today.ToString("yyyy-MM-dd"),
                 LanguageID = (string)user["LanguageID"]
             };
             return GlobalDorvitec.GlobalDorvitecObject;

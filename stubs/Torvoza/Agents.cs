@@ -36,3 +36,19 @@ namespace Torvoza.Eip
         }
     }
 }
+
+namespace Torvoza.Fgs.Agent
+{
+    public static class Generic
+    {
+        public static DataTable SelectTableDataByID(string table, string selectFields, string keyField, string keyValue)
+        {
+            return Torvoza.Com.Agent.Common.SelectTableDataByID(table, selectFields, keyField, keyValue, false);
+        }
+    }
+}
+
+namespace Torvoza.Eip.BusinessControl
+{
+    internal class NamespacePlaceholder { }
+}
