@@ -73,6 +73,19 @@ namespace VipHost
                         Console.WriteLine("Amount=" + reduce.Amount);
                         Console.WriteLine("Integral=" + reduce.Integral);
                         break;
+                    case "FindVipAddValue":
+                        FindVipAddValue findAddValue = new FindVipAddValue(global);
+                        Console.WriteLine("DialogResult=" + findAddValue.ShowDialog());
+                        if (findAddValue.FilterTable != null)
+                            foreach (DataRow row in findAddValue.FilterTable.Tables[0].Rows) Console.WriteLine("Filter " + row["ID"] + "=" + row["Data"]);
+                        break;
+                    case "PosVipPayment":
+                        PosVipPayment payment = new PosVipPayment(global.LanguageID, arg);
+                        payment.dataTableVipPayment = new DataTable();
+                        Console.WriteLine("DialogResult=" + payment.ShowDialog());
+                        Console.WriteLine("Payment=" + payment.Payment);
+                        foreach (DataRow row in payment.dataTableVipPayment.Rows) Console.WriteLine("Row " + string.Join(" ", row.ItemArray));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

@@ -22,6 +22,7 @@ namespace Dorvitec.Generic
         public string UserName { get; set; }
         public string ShopID { get; set; }
         public string ShopName { get; set; }
+        public string ShopDate { get; set; }
 
         /// <summary>Whether the suite runs in VIP mode (the host's setting).</summary>
         public static bool VipMode { get; set; }

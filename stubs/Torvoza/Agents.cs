@@ -79,3 +79,8 @@ namespace Torvoza.Eip
         }
     }
 }
+
+namespace Torvoza.Eip.BusinessControl
+{
+    internal class NamespacePlaceholder { }
+}
