@@ -14,6 +14,7 @@ using ScreenKeyboard;
 using Dorvitec.Generic;
 using Dorvitec.Report.Component;
 using Dorvitec.Windows;
+using Common = Dorvitec.Common;
 
 namespace CalveDex
 {

@@ -13,6 +13,7 @@ using Dorvitec.Generic.WsDorvitecGeneric;
 using Dorvitec.Windows;
 using Dorvitec.LocalBusiness;
 using Torvoza.Vip.Agent;
+using Report = Dorvitec.Report;
 
 
 namespace CalveDex

@@ -53,7 +53,7 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; private set; }
-        public bool Visible { get; private set; }
+        public bool Visible { get; set; }
     }
 
     public class EditorButtonCollection : List<EditorButton>

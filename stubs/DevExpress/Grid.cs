@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid
     {
         public const int NewItemRowHandle = -2147483647;
         private readonly GridBox _Box = new GridBox();
+        private readonly GridFooter _Footer;
         private readonly GridControlNavigator _EmbeddedNavigator = new GridControlNavigator();
         private readonly List<BaseView> _ViewCollection = new List<BaseView>();
         private readonly List<RepositoryItem> _RepositoryItems = new List<RepositoryItem>();
@@ -44,6 +45,9 @@ namespace DevExpress.XtraGrid
             _Box.DataError += delegate { };
             _Box.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
             Controls.Add(_Box);
+            _Box.Footer = _Footer = new GridFooter(this);
+            _Box.Paint += delegate { _Footer.Invalidate(); };
+            Controls.Add(_Footer);
         }
 
         internal GridBox Box { get { return _Box; } }
@@ -100,6 +104,7 @@ namespace DevExpress.XtraGrid
     {
         internal Func<int, bool> CellChanging;
         internal Func<bool> Committing;
+        internal Control Footer;
 
         protected override void OnLeave(EventArgs e)
         {
@@ -122,6 +127,34 @@ namespace DevExpress.XtraGrid
         {
             if (CellChanging != null && rowIndex >= 0 && (rowIndex != CurrentCellAddress.Y || columnIndex != CurrentCellAddress.X) && !CellChanging(rowIndex)) return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+    }
+
+    /// <summary>The footer under the grid: each summed column's total below the column.</summary>
+    internal class GridFooter : Control
+    {
+        private readonly GridControl _Grid;
+
+        internal GridFooter(GridControl grid)
+        {
+            _Grid = grid;
+            Dock = DockStyle.Bottom;
+            Height = 20;
+            Visible = false;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            GridView view = (GridView)_Grid.MainView;
+            Color color = view.Appearance.FooterPanel.Options.UseForeColor ? view.Appearance.FooterPanel.ForeColor : ForeColor;
+            foreach (GridColumn column in view.Columns)
+            {
+                object sum = column.SummaryItem.SummaryValue;
+                if (sum == null || column.BoxColumn == null || !column.Visible) continue;
+                Rectangle cell = _Grid.Box.GetColumnDisplayRectangle(column.BoxColumn.Index, false);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(sum), Font, new Rectangle(cell.X, 0, cell.Width, Height), color, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
         }
     }
 
@@ -261,8 +294,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         private bool _ColumnAutoWidth = true;
+        private bool _ShowFooter;
         internal Action Changed;
-        public bool ShowFooter { get; set; }
+
+        public bool ShowFooter
+        {
+            get { return _ShowFooter; }
+            set { _ShowFooter = value; Changed(); }
+        }
+
         public bool ShowGroupPanel { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
@@ -579,6 +619,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void ApplyOptions()
         {
             if (_Box == null) return;
+            _Box.Footer.Visible = _OptionsView.ShowFooter;
             _Box.AutoSizeColumnsMode = _OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn column in _Columns) column.Apply();
         }

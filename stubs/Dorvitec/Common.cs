@@ -28,6 +28,11 @@ namespace Dorvitec.Common
         {
             MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        public static void BestFitAllColumns(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            view.BestFitColumns();
+        }
     }
 
     public static class LanguageManager

@@ -60,6 +60,12 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
         public string key { get; set; }
         public object value { get; set; }
     }
+
+    public class CustomerVip
+    {
+        public string VipName { get; set; }
+        public string VipGrade { get; set; }
+    }
 }
 
 namespace Dorvitec.Report.Script

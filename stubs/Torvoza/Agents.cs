@@ -1,5 +1,5 @@
 // Stand-in for the suite's Torvoza agents (static data-layer proxies of the application server)
-// and its access rights, answered from the store.
+// and its access rights, answered from the store, and for its conversions (Torvoza.Core).
 using System;
 using System.Data;
 using System.Linq;
@@ -33,6 +33,23 @@ namespace Torvoza.Eip
         {
             string user = GlobalDorvitec.GlobalDorvitecObject == null ? "" : GlobalDorvitec.GlobalDorvitecObject.UserID;
             return Store.Rows("Rights", "UserID", user).Any(r => string.Equals(Convert.ToString(r["RightID"]), rightId, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+}
+
+namespace Torvoza.Core
+{
+    public static class ConvertService
+    {
+        public static string ConvertToString(object value)
+        {
+            return GenericObject.ConvertToString(value);
+        }
+
+        /// <summary>The value as a date; DateTime.MinValue for null, DBNull or blank.</summary>
+        public static DateTime ConvertToDateTime(object value)
+        {
+            return GenericObject.ConvertToString(value).Trim() == "" ? DateTime.MinValue : Convert.ToDateTime(value);
         }
     }
 }

@@ -1,0 +1,60 @@
+// The application server's replacement: the member operations of the "module" web service proxy
+// (Dorvitec.Generic.WebServiceDorvitecModule) that the lookup uses, answered from the store.
+using System;
+using System.Data;
+using System.Linq;
+using Dorvitec.Server;
+
+namespace Dorvitec.Generic
+{
+    public partial class WebServiceDorvitecModule
+    {
+        /// <summary>Whether the stored-value feature is on (option IsExistPGetVipAmount).</summary>
+        public bool IsExistPGetVipAmount()
+        {
+            return Done(GenericObject.ConvertToBoolean(Store.Option("IsExistPGetVipAmount")));
+        }
+
+        /// <summary>The member's row: the stored-value balance is its Amount.</summary>
+        public DataSet GetVipAmount(string vip)
+        {
+            return Member(vip);
+        }
+
+        /// <summary>The member's row: the points are its Integral and IntegralAmount.</summary>
+        public DataSet GetVipIntegral(string vip)
+        {
+            return Member(vip);
+        }
+
+        private DataSet Member(string vip)
+        {
+            DataRow[] rows = Store.Rows("CustomerVip", "Vip", vip);
+            return rows.Length == 0 ? Fail("VIP卡号不存在：" + vip, (DataSet)null) : Done(Store.Result(Store.Table("CustomerVip"), rows));
+        }
+
+        /// <summary>
+        /// The member's purchase lines (tables Check and CheckGoods) with a check date from..to, in
+        /// date order, with the short name of the shop that sold them.
+        /// </summary>
+        public DataSet CustomerVipExSelectVipCognitionRecord(string vip, DateTime from, DateTime to)
+        {
+            if (Store.Row("CustomerVip", "Vip", vip) == null) return Fail("VIP卡号不存在：" + vip, (DataSet)null);
+            DataTable lines = Store.Table("CheckGoods");
+            DataTable result = new DataTable("Consume");
+            result.Columns.Add("CheckDate", typeof(DateTime));
+            result.Columns.Add("Customer_ID", typeof(string));
+            result.Columns.Add("Abbrev", typeof(string));
+            foreach (DataColumn column in lines.Columns) result.Columns.Add(column.ColumnName, column.DataType);
+            foreach (DataRow check in Store.Rows("Check", "VIP_Card", vip).Where(c => (DateTime)c["CheckDate"] >= from && (DateTime)c["CheckDate"] <= to).OrderBy(c => c["CheckDate"]))
+            {
+                DataRow shop = Store.Row("Customer", "Customer_ID", check["Customer_ID"]);
+                foreach (DataRow line in Store.Rows("CheckGoods", "CheckID", check["CheckID"]))
+                    result.Rows.Add(new[] { check["CheckDate"], check["Customer_ID"], shop == null ? "" : shop["Abbrev"] }.Concat(line.ItemArray).ToArray());
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(result);
+            return Done(ds);
+        }
+    }
+}
