@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using CalveDex;
 using Dorvitec.Generic;
@@ -85,6 +86,15 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + payment.ShowDialog());
                         Console.WriteLine("Payment=" + payment.Payment);
                         foreach (DataRow row in payment.dataTableVipPayment.Rows) Console.WriteLine("Row " + string.Join(" ", row.ItemArray));
+                        break;
+                    case "PosVipInquire":
+                        PosVipInquire inquire = new PosVipInquire(global.LanguageID, true, false, global);
+                        if (arg == "Multi") inquire.VipFromType = VipFromType.Multi;
+                        else inquire.VipNoFilter = arg;
+                        Console.WriteLine("DialogResult=" + inquire.ShowDialog());
+                        Console.WriteLine("VipNo=" + inquire.VipNo);
+                        if (inquire.ResultValue != null)
+                            Console.WriteLine("ResultValue=" + string.Join(",", inquire.ResultValue.Select("Select=true").Select(r => r["VIP"])));
                         break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);

@@ -36,6 +36,8 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image,
             KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency) { }
+
+        public bool Visible { get; set; }
     }
 
     public class EditorButtonCollection : List<EditorButton>

@@ -267,8 +267,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         private bool _ColumnAutoWidth = true;
+        private bool _ShowFooter;
         internal Action Changed;
-        public bool ShowFooter { get; set; }
+
+        public bool ShowFooter
+        {
+            get { return _ShowFooter; }
+            set { _ShowFooter = value; Changed(); }
+        }
+
         public bool ShowGroupPanel { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }

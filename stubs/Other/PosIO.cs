@@ -1,18 +1,20 @@
-// Stand-in for the suite's POS device layer (PosIO): the card reader, which turns the text a
-// swipe types into the card number.
+// Stand-in for the POS device library PosIO: the magnetic card reader, which turns the text a
+// swipe types (";track data=…?") into the card number.
 namespace PosIO
 {
     public interface ICardReader
     {
-        string GetCardNo(string raw);
+        string GetCardNo(string rawInput);
     }
 
     public class CardReaderAxicon : ICardReader
     {
-        /// <summary>The number of a swiped track (";number=...?"), or the typed text as it is.</summary>
-        public string GetCardNo(string raw)
+        /// <summary>The number between the start sentinel ';' and the separator '='; typed text, trimmed.</summary>
+        public string GetCardNo(string rawInput)
         {
-            return raw.Trim().TrimStart(';').Split('=', '?')[0];
+            string text = rawInput.Trim().TrimStart(';').TrimEnd('?');
+            int separator = text.IndexOf('=');
+            return separator < 0 ? text : text.Substring(0, separator);
         }
     }
 }

@@ -19,6 +19,8 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
     public class CustomerVip
     {
         public string VipId { get; set; }
+        public string VipName { get; set; }
+        public string VipGrade { get; set; }
     }
 }
 

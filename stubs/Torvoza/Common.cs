@@ -33,6 +33,12 @@ namespace Torvoza.Core
     public static class ConvertService
     {
         public static string ConvertToString(object value) { return Dorvitec.Generic.GenericObject.ConvertToString(value); }
+
+        /// <summary>The value as a date; DateTime.MinValue for null, DBNull or blank.</summary>
+        public static System.DateTime ConvertToDateTime(object value)
+        {
+            return ConvertToString(value).Trim() == "" ? System.DateTime.MinValue : System.Convert.ToDateTime(value);
+        }
     }
 }
 
