@@ -1,5 +1,5 @@
 // Stand-in for the suite's Torvoza agents (static data-layer proxies of the application server)
-// and its access rights, answered from the store, and for its conversions (Torvoza.Core).
+// and its access rights, answered from the store.
 using System;
 using System.Data;
 using System.Linq;
