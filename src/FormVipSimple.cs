@@ -2,6 +2,7 @@ using Dorvitec.Common;
 using Dorvitec.Generic;
 using Dorvitec.Generic.WsDorvitecGeneric;
 using Dorvitec.Generic.WsDorvitecModule;
+using CustomerVip = Dorvitec.Generic.WsDorvitecModule.CustomerVip;
 using Dorvitec.Windows;
 using System;
 using System.Data;

@@ -36,6 +36,11 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + grades.ShowDialog());
                         Print(grades.ReturnValue);
                         break;
+                    case "FormVipSimple":
+                        FormVipSimple simple = new FormVipSimple(global, arg);
+                        Console.WriteLine("DialogResult=" + simple.ShowDialog());
+                        if (simple.DialogResult == DialogResult.OK) Console.WriteLine("VipId=" + simple.VipObject.VipId);
+                        break;
                     case "FormRecallbar":
                         using (FormConsoleBase console = new FormConsoleBase(global))
                             new FormRecallbar(console).ShowDialog();

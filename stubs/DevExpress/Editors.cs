@@ -72,6 +72,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A text box whose value is EditValue, announced by EditValueChanging and EditValueChanged.</summary>
     public class TextEdit : TextBox
     {
+        private readonly ErrorProvider _Error = new ErrorProvider();
         private readonly EditorProperties _Properties;
         private object _EditValue = "";
         private string _LastText = "";
@@ -118,6 +119,25 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
             if (EnterMoveNextControl && e.KeyCode == Keys.Enter && Focused && Parent != null)
                 Parent.SelectNextControl(this, true, true, true, true);
+        }
+
+        /// <summary>A RegEx mask refuses a text it does not match: InvalidValue gives the reason shown beside it, and the focus stays.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            DevExpress.XtraEditors.Mask.MaskProperties mask = _Properties.Mask;
+            if (e.Cancel || mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.RegEx || Text == ""
+                || System.Text.RegularExpressions.Regex.IsMatch(Text, "^(?:" + mask.EditMask + ")$")) return;
+            InvalidValueExceptionEventArgs args = new InvalidValueExceptionEventArgs { ErrorText = "Invalid value" };
+            if (InvalidValue != null) InvalidValue(this, args);
+            e.Cancel = true;
+            _Error.SetError(this, args.ErrorText);
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            _Error.SetError(this, "");
+            base.OnValidated(e);
         }
     }
 

@@ -1,5 +1,6 @@
 // The application server's replacement: the "generic" web service proxy of the suite
 // (Dorvitec.Generic.WebServiceDorvitecGeneric), answered from the store.
+using System;
 using Dorvitec.Server;
 
 namespace Dorvitec.Generic
@@ -10,6 +11,12 @@ namespace Dorvitec.Generic
         public string GetOptions(string optionName)
         {
             return Done(Store.Option(optionName));
+        }
+
+        /// <summary>The server's date and time.</summary>
+        public DateTime GetServerDate()
+        {
+            return Done(new DorvitecServer().GetServerDateTime());
         }
     }
 }
