@@ -55,6 +55,7 @@ namespace Dorvitec.Generic.WsDorvitecModule
         public string OldVip { get; set; }
         public DateTime LossReportTime { get; set; }
         public string FeedBackMode { get; set; }
+        public string PostalCode { get; set; }
         public ObjectState ObjectState { get; set; }
     }
 
@@ -97,7 +98,7 @@ namespace Dorvitec.Generic
         /// <summary>The store column of a CustomerVip property where it is not the property's name.</summary>
         private static readonly Dictionary<string, string> _VipColumns = new Dictionary<string, string>
         {
-            { "VipId", "Vip" }, { "VipName", "Name" }, { "CustomerId", "Customer_ID" }, { "InputDate", "Input_Date" }
+            { "VipId", "Vip" }, { "VipName", "Name" }, { "CustomerId", "Customer_ID" }, { "InputDate", "Input_Date" }, { "PostalCode", "PostCode" }
         };
 
         private static IEnumerable<PropertyInfo> VipFields()
