@@ -93,9 +93,9 @@ namespace CalveDex
             try
             {
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                if (txtVipID.Text.Trim() == "" && _formDialog != null && ((PosVipInquire)_formDialog).HasTelOrVipID())
+                if (txtVipID.Text.Trim() == "" && _formDialog != null && ((IVipInquire)_formDialog).HasTelOrVipID())
                 {
-                    ((PosVipInquire)_formDialog).QueryClick();
+                    ((IVipInquire)_formDialog).QueryClick();
                 }
                 if (txtVipID.Text.Trim() == "")
                 {

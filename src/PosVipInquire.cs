@@ -18,7 +18,7 @@ using Report = Dorvitec.Report;
 
 namespace CalveDex
 {
-    public class PosVipInquire : Dorvitec.Windows.FormDialogDorvitec
+    public class PosVipInquire : Dorvitec.Windows.FormDialogDorvitec, IVipInquire
     {
         Dorvitec.Generic.WsDorvitecGeneric.Property[] props;
         Dorvitec.Generic.WebServiceDorvitecModule _DorvitecModule = new Dorvitec.Generic.WebServiceDorvitecModule();

@@ -11,7 +11,7 @@ using ScreenKeyboard;
 
 namespace CalveDex
 {
-    public partial class PosVipInquireOffline : FormDialogDorvitec
+    public partial class PosVipInquireOffline : FormDialogDorvitec, IVipInquire
     {
         private WebServiceDorvitecModule _DorvitecModule = new WebServiceDorvitecModule();
         private Property[] props;

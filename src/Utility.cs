@@ -91,5 +91,20 @@ namespace CalveDex
         {
             Dorvitec.Common.Utility.ShowMessage(text, caption);
         }
+
+        public static DataSet GetFilterDataSet()
+        {
+            return Dorvitec.Common.Utility.GetFilterDataSet();
+        }
+
+        public static void AddFilter(string name, object value, DataTable filterTable)
+        {
+            Dorvitec.Common.Utility.AddFilter(name, value, filterTable);
+        }
+
+        public static DateTime GetFromDateByOptions(DateTime requestedFrom)
+        {
+            return Dorvitec.GenericBusiness.Utility.GetFromDateByOptions(requestedFrom);
+        }
 	}
 }

@@ -96,6 +96,21 @@ namespace VipHost
                         if (inquire.ResultValue != null)
                             Console.WriteLine("ResultValue=" + string.Join(",", inquire.ResultValue.Select("Select=true").Select(r => r["VIP"])));
                         break;
+                    case "PosVipInquireOffline":
+                        PosVipInquireOffline offline = new PosVipInquireOffline(global.LanguageID, true, false, global);
+                        Console.WriteLine("DialogResult=" + offline.ShowDialog());
+                        Console.WriteLine("VipNo=" + offline.VipNo);
+                        Console.WriteLine("Mobile=" + offline.Mobile);
+                        break;
+                    case "CalveDexPayByIntegral":
+                        CalveDexPayByIntegral exchanges = new CalveDexPayByIntegral { Dock = DockStyle.Fill, UserNo = global.UserID, Vip = arg };
+                        exchanges.txtVipID.Text = arg;
+                        using (Form panel = new Form { Text = parts[0], ClientSize = exchanges.Size })
+                        {
+                            panel.Controls.Add(exchanges);
+                            panel.ShowDialog();
+                        }
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

@@ -90,5 +90,31 @@ namespace Regent.Generic.GlobalRegent
 
 namespace Regent.Common
 {
-    internal class NamespacePlaceholder { }
+    public static class LanguageManager
+    {
+        public static string GetLanguage(string section, string key)
+        {
+            return Dorvitec.Common.LanguageManager.GetLanguage(section, key);
+        }
+    }
+}
+
+namespace Regent.GenericBusiness
+{
+    /// <summary>The logged-in session under its older name, as a type (Regent.Generic.GlobalRegent is a namespace).</summary>
+    public static class GlobalRegent
+    {
+        public static GlobalDorvitec GlobalRegentObject { get { return GlobalDorvitec.GlobalDorvitecObject; } }
+    }
+}
+
+namespace Regent.Report.Component
+{
+    public class DateEdit : Dorvitec.Report.Component.DateEdit
+    {
+    }
+
+    public class GridControlEx : Dorvitec.Report.Component.GridControlEx
+    {
+    }
 }

@@ -18,7 +18,7 @@ namespace Torvoza.Fgs.Agent
             { "idcard", "IDCard" }, { "Email", "Email" }, { "fkcustomer_id", "Customer_ID" }
         };
 
-        private static readonly string[] Columns = { "VIP", "Name", "VipGrade", "Customer_ID", "Sex", "BirthDate", "Tel", "MobileTel", "Address",
+        private static readonly string[] Columns = { "VIP", "Name", "VipGrade", "Customer_ID", "Sex", "BirthDate", "Tel", "MobileTel", "MobileTel3", "Address",
             "Remark", "Amount", "Integral", "IntegralAmount", "Photo", "EncryptVIP", "OriginalCustomer", "Input_Date" };
 
         /// <summary>

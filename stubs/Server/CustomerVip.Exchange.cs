@@ -1,0 +1,19 @@
+// The application server's replacement: the member agent Torvoza.Vip.Agent.CustomerVip's
+// points-exchange (换购) records, answered from the store's VipIntegralExchange table.
+using System;
+using System.Data;
+using System.Linq;
+using Dorvitec.Server;
+
+namespace Torvoza.Vip.Agent
+{
+    public static partial class CustomerVip
+    {
+        /// <summary>The member's points exchanges dated from..to, in date order; Amount is the points used.</summary>
+        public static DataSet GetVipIntegralExchangeRecord(string vip, DateTime from, DateTime to)
+        {
+            return Store.Result(Store.Table("VipIntegralExchange"), Store.Rows("VipIntegralExchange", "Vip", vip)
+                .Where(r => (DateTime)r["ExchangeDate"] >= from && (DateTime)r["ExchangeDate"] <= to).OrderBy(r => r["ExchangeDate"]));
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Dorvitec.Generic;
+using Dorvitec.Report.Component;
+using Dorvitec.Server;
+using Xunit;
+
+namespace CalveDex.Tests
+{
+    public class PosVipInquireOfflineTests
+    {
+        /// <summary>The offline lookup as VipHost opens it, for the logged-in user.</summary>
+        private static PosVipInquireOffline Open()
+        {
+            GlobalDorvitec global = GlobalDorvitec.GlobalDorvitecObject;
+            return Ui.Show(new PosVipInquireOffline(global.LanguageID, true, false, global));
+        }
+
+        private static string Text(Form form, string name)
+        {
+            return Ui.Find<Control>(form, name).Text;
+        }
+
+        /// <summary>Clicks the button; returns the texts of the message boxes it showed.</summary>
+        private static List<string> Click(Control root, string button)
+        {
+            return Ui.Answering(DialogResult.OK, Ui.Find<Button>(root, button).PerformClick);
+        }
+
+        private static void Query(Form form, string box, string text)
+        {
+            Ui.Find<TextEdit>(form, box).Text = text;
+            Click(form, "btnQuery");
+        }
+
+        [Fact]
+        public void QueryNeedsAConditionBesidesTheIDCard()
+        {
+            Ui.Login();
+            Store.Row("CustomerVip", "Vip", "V0001")["MobileTel3"] = "13600000001";
+            using (PosVipInquireOffline form = Open())
+            {
+                Assert.Equal(new[] { "至少输入一个查询条件" }, Click(form, "btnQuery"));
+                Ui.Find<TextEdit>(form, "txtIDCard").Text = "310101198503120011";
+                Assert.Equal(new[] { "至少输入一个查询条件" }, Click(form, "btnQuery"));
+                Query(form, "txtMobilFilter", "13800000001");
+                Assert.Equal("V0001", form.VipNo);
+                Assert.Equal("0.9", Text(form, "txtDiscount"));
+                Assert.Equal("南京路", Text(form, "txtCustomerAbbrev"));
+                Assert.Equal("13600000001", Text(form, "txtMobile3"));
+                Assert.False(Ui.Find<Control>(form, "txtBalance").Visible);
+            }
+        }
+
+        [Fact]
+        public void PagerMovesThroughTheMatches()
+        {
+            Ui.Login();
+            using (PosVipInquireOffline form = Open())
+            {
+                Dorvitec.Report.Component.DateEdit end = Ui.Find<Dorvitec.Report.Component.DateEdit>(form, "dataEnd");
+                end.Checked = true;
+                end.DateTime = new DateTime(2026, 12, 31);
+                Click(form, "btnQuery");
+                Assert.Equal("1/3", Text(form, "txtRecordCount"));
+                Click(form, "btnLast");
+                Assert.Equal("V0003", form.VipNo);
+                Click(form, "btnPrevious");
+                Assert.Equal("V0002", form.VipNo);
+                Assert.False(Ui.Find<Control>(form, "txtMobile").Visible);
+                Click(form, "btnFirst");
+                Click(form, "btnNext");
+                Assert.Equal("2/3", Text(form, "txtRecordCount"));
+            }
+        }
+
+        [Fact]
+        public void ReturnNeedsTheMemberShown()
+        {
+            Ui.Login();
+            using (PosVipInquireOffline form = Open())
+            {
+                Assert.Equal(new[] { "请输入VIP卡号" }, Click(form, "btnReturn"));
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Query(form, "txtVipNoFilter", "V0003");
+                Click(form, "btnReturn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("13700000003", form.Mobile);
+            }
+        }
+
+        [Fact]
+        public void HistoryPanelLooksTheCardUpInTheOfflineDialog()
+        {
+            Ui.Login();
+            using (PosVipInquireOffline form = Open())
+            {
+                Query(form, "txtVipNoFilter", "V0003");
+                Click(form, "btnVipConsume");
+                CalveDexConsume history = Ui.Find<CalveDexConsume>(form, "calveDexConsume1");
+                Assert.True(history.Visible);
+                Query(form, "txtVipNoFilter", "NONE");
+                Assert.Equal("", history.txtVipID.Text);
+                Ui.Find<TextEdit>(form, "txtVipNoFilter").Text = "V0001";
+                history.dateBegin.Checked = false;
+                Ui.Answering(DialogResult.OK, history.btnInquire.PerformClick);
+                Assert.Equal("V0001", form.VipNo);
+                Assert.Equal("V0001", history.txtVipID.Text);
+                Assert.Equal(8, Ui.Find<GridControlEx>(history, "dgDetail").GridView.RowCount);
+            }
+        }
+    }
+}
