@@ -10,6 +10,7 @@ using Dorvitec.Windows;
 using Dorvitec.Generic;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
+using Common = Dorvitec.Common;
 
 
 #endregion

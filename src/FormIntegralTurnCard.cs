@@ -16,6 +16,7 @@ using Dorvitec.Common;
 using ReportManager;
 using Regentsoft.Vip.Agent;
 using PosIO;
+using WsDorvitecModule = Dorvitec.Generic.WsDorvitecModule;
 
 namespace CalveDex
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Security.Cryptography;
+using System.Windows.Forms;
 
 using Dorvitec.Common;
 using Dorvitec.Generic;
@@ -90,6 +91,21 @@ namespace CalveDex
         public static void ShowMessage(string text, string caption)
         {
             Dorvitec.Common.Utility.ShowMessage(text, caption);
+        }
+
+        public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return Dorvitec.Common.Utility.ShowMessage(text, caption, buttons, icon);
+        }
+
+        public static DataSet GetFilterDataSet()
+        {
+            return Dorvitec.Common.Utility.GetFilterDataSet();
+        }
+
+        public static void AddFilter(string name, object value, DataTable filterTable)
+        {
+            Dorvitec.Common.Utility.AddFilter(name, value, filterTable);
         }
 	}
 }

@@ -86,6 +86,16 @@ namespace VipHost
                         Console.WriteLine("Payment=" + payment.Payment);
                         foreach (DataRow row in payment.dataTableVipPayment.Rows) Console.WriteLine("Row " + string.Join(" ", row.ItemArray));
                         break;
+                    case "FormIntegralTurnCard":
+                        FormConsoleBase turnConsole = new FormConsoleBase(global) { Text = "积分转卡", Width = 940 };
+                        turnConsole.WorkArea = new FormIntegralTurnCard(turnConsole);
+                        Application.Run(turnConsole);
+                        break;
+                    case "FindIntegralTurnCard":
+                        FindIntegralTurnCard findTurnCard = new FindIntegralTurnCard(global);
+                        Console.WriteLine("DialogResult=" + findTurnCard.ShowDialog());
+                        if (findTurnCard.DialogResult == DialogResult.OK) Print(findTurnCard.GetFilterForReturn());
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

@@ -28,6 +28,28 @@ namespace Dorvitec.Common
         {
             MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        /// <summary>Whether the bill's date lies after the server's today; says so when it does.</summary>
+        public static bool CheckBillDateOverNow(DateTime billDate)
+        {
+            bool over = billDate.Date > new Dorvitec.Generic.DorvitecServer().GetServerDateTime().Date;
+            if (over) ShowMessage("单据日期不能大于当前日期", "");
+            return over;
+        }
+    }
+
+    public static class ExceptionManager
+    {
+        /// <summary>An error's message, with its details below.</summary>
+        public static void ShowMessage(string message, string caption, string details)
+        {
+            MessageBox.Show(message + Environment.NewLine + Environment.NewLine + details, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
     }
 
     public static class LanguageManager

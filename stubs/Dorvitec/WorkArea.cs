@@ -15,7 +15,7 @@ using Dorvitec.Windows;
 namespace Dorvitec.Generic
 {
     /// <summary>Where a work area's tool panel stands in the console.</summary>
-    public enum ToolsPosition { Left, Bottom }
+    public enum ToolsPosition { Left, Bottom, LeftMBar, RightMBar }
 
     /// <summary>The record a tool hands to the work area, such as the id picked in the lookup grid.</summary>
     public class ObjectEventArgs : EventArgs
@@ -81,6 +81,7 @@ namespace Dorvitec.Windows
     public class AreaWorkBase : UserControlDorvitec
     {
         protected WebServiceDorvitecGeneric _DorvitecGeneric = new WebServiceDorvitecGeneric();
+        protected Dorvitec.Generic.WsDorvitecModule.ObjectState _BillState;
         private readonly Dictionary<ToolsPosition, Control> _Tools = new Dictionary<ToolsPosition, Control>();
         private readonly AppearanceObject _Appearance = new AppearanceObject();
 
@@ -107,7 +108,7 @@ namespace Dorvitec.Windows
         {
             foreach (KeyValuePair<ToolsPosition, Control> tool in _Tools)
             {
-                tool.Value.Dock = tool.Key == ToolsPosition.Left ? DockStyle.Left : DockStyle.Bottom;
+                tool.Value.Dock = tool.Key == ToolsPosition.Left || tool.Key == ToolsPosition.LeftMBar ? DockStyle.Left : tool.Key == ToolsPosition.RightMBar ? DockStyle.Right : DockStyle.Bottom;
                 MainConsole.Controls.Add(tool.Value);
             }
         }
@@ -131,7 +132,8 @@ namespace Dorvitec.Windows
         /// <summary>Per work type: the store table, its id column and the other columns shown.</summary>
         private static readonly Dictionary<string, string[]> _WorkTypes = new Dictionary<string, string[]>
         {
-            { "VIPUser", new[] { "CustomerVip", "Vip", "Name" } }
+            { "VIPUser", new[] { "CustomerVip", "Vip", "Name" } },
+            { "IntegralTurnCard", new[] { "IntegralTurnCard", "IntegralTurnCardID", "TurnOutCard", "TurnInCard" } }
         };
 
         private readonly AreaWorkBase _Owner;
@@ -186,7 +188,7 @@ namespace Dorvitec.Windows
         protected ButtonTools(AreaWorkBase owner, string[,] buttons)
         {
             _Owner = owner;
-            Height = 40;
+            Size = new System.Drawing.Size(92, 40);
             for (int i = 0; i < buttons.GetLength(0); i++)
             {
                 string name = buttons[i, 0];
@@ -199,7 +201,7 @@ namespace Dorvitec.Windows
 
         public bool IsReset { get; set; }
 
-        public void SetButtons(string state)
+        public virtual void SetButtons(string state)
         {
             _State = state;
             foreach (ButtonDorvitec button in Controls)
@@ -238,6 +240,33 @@ namespace Dorvitec.Pos
         public bool ShowAddButton
         {
             set { Controls["btnAdd"].Visible = value; }
+        }
+    }
+
+    /// <summary>
+    /// The bill buttons: Add, Modify, Delete, Save, Post (审核), Reset, Print and Close, and
+    /// Export, Import, Barcode and BillMessage, which a work area may hide. A posted bill
+    /// (IsPosted) shows with Modify, Delete and Post off.
+    /// </summary>
+    public class ShopButtonTools : ButtonTools
+    {
+        public ShopButtonTools(AreaWorkBase owner, string moduleId)
+            : base(owner, new[,] { { "Add", "新增" }, { "Modify", "修改" }, { "Delete", "删除" }, { "Save", "保存" }, { "Post", "审核" }, { "Reset", "还原" },
+                { "Print", "打印" }, { "Export", "导出" }, { "Import", "导入" }, { "Barcode", "条码" }, { "BillMessage", "单据信息" }, { "Close", "退出" } })
+        {
+        }
+
+        public bool IsPosted { get; set; }
+        public bool ShowExportButton { set { Controls["btnExport"].Visible = value; } }
+        public bool ShowImportButton { set { Controls["btnImport"].Visible = value; } }
+        public bool ShowBarcodeButton { set { Controls["btnBarcode"].Visible = value; } }
+        public bool ShowBillMessageButton { set { Controls["btnBillMessage"].Visible = value; } }
+
+        public override void SetButtons(string state)
+        {
+            base.SetButtons(state);
+            if (IsPosted && state == "NormalState")
+                foreach (string name in new[] { "Modify", "Delete", "Post" }) Controls["btn" + name].Enabled = false;
         }
     }
 }

@@ -15,9 +15,7 @@ namespace CalveDex.Tests
         /// <summary>The dialog as the till opens it for V0001: a sale of 100.00 on tags of 125.00; options set first.</summary>
         private static FormReduceIntegral Open(params string[] options)
         {
-            GlobalDorvitec global = Ui.Login();
-            for (int i = 0; i < options.Length; i += 2) Store.SetOption(options[i], options[i + 1]);
-            return Ui.Show(new FormReduceIntegral("V0001", global, true, 0.8m) { SalseAmount = 100m, DpAmount = 125m });
+            return Ui.Show(new FormReduceIntegral("V0001", Ui.Login(options), true, 0.8m) { SalseAmount = 100m, DpAmount = 125m });
         }
 
         private static SpinEditDorvitec Points(Form form)
@@ -50,21 +48,7 @@ namespace CalveDex.Tests
         /// <summary>Clicks OK while the password dialog gets the given passwords in turn (null: its Cancel); returns the messages.</summary>
         private static List<string> OkWithPasswords(Form form, params string[] passwords)
         {
-            Queue<string> queue = new Queue<string>(passwords);
-            Timer timer = new Timer { Interval = 150 };
-            timer.Tick += delegate
-            {
-                FormVerifyVip verify = Application.OpenForms.OfType<FormVerifyVip>().FirstOrDefault(f => f.Visible);
-                if (verify == null || queue.Count == 0) return;
-                timer.Stop();
-                string password = queue.Dequeue();
-                if (password != null) Ui.Find<TextBoxDorvitec>(verify, "txtPassword").Text = password;
-                Ui.Find<ButtonDorvitec>(verify, password == null ? "btnCancel" : "btnOK").PerformClick();
-                timer.Start();
-            };
-            timer.Start();
-            try { return Ok(form); }
-            finally { timer.Dispose(); }
+            return Ui.AnsweringPasswords(Ui.Find<ButtonDorvitec>(form, "btnOK").PerformClick, passwords);
         }
 
         [Fact]

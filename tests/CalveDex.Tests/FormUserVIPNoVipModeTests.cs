@@ -7,6 +7,7 @@ using Dorvitec.Generic;
 using Dorvitec.Server;
 using Dorvitec.Windows;
 using Xunit;
+using static CalveDex.Tests.Ui;
 
 namespace CalveDex.Tests
 {
@@ -26,24 +27,9 @@ namespace CalveDex.Tests
             return Open();
         }
 
-        private static ButtonDorvitec Button(Control console, string name)
-        {
-            return Ui.Find<ButtonDorvitec>(console, "btn" + name);
-        }
-
-        private static List<string> Click(Control console, string name, DialogResult answer = DialogResult.OK)
-        {
-            return Ui.Answering(answer, Button(console, name).PerformClick);
-        }
-
         private static Control Box(Control console, string name)
         {
             return Ui.Find<Control>(console, name);
-        }
-
-        private static void Pick(Control console, int row)
-        {
-            Ui.Raise(Ui.Find<DataGridView>(console, "gridLookup"), "OnCellClick", new DataGridViewCellEventArgs(0, row));
         }
 
         /// <summary>Types what a new member needs beside what Add presets.</summary>

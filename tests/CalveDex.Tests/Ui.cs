@@ -1,10 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Dorvitec.Generic;
 using Dorvitec.Server;
+using Dorvitec.Windows;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,11 +16,13 @@ namespace CalveDex.Tests
     /// <summary>Drives the screens as a user would: controls by Name, clicks, keys, message boxes.</summary>
     internal static class Ui
     {
-        /// <summary>A fresh store from the data file, with the data file's user logged in.</summary>
-        public static GlobalDorvitec Login()
+        /// <summary>A fresh store from the data file, with the data file's user logged in; options (name, value, …) set.</summary>
+        public static GlobalDorvitec Login(params string[] options)
         {
             Store.Reset();
-            return Store.Login();
+            GlobalDorvitec global = Store.Login();
+            for (int i = 0; i < options.Length; i += 2) Store.SetOption(options[i], options[i + 1]);
+            return global;
         }
 
         public static T Find<T>(Control root, string name) where T : Control
@@ -46,6 +50,24 @@ namespace CalveDex.Tests
             Raise(control, "OnKeyDown", new KeyEventArgs(key));
         }
 
+        /// <summary>The button btnNAME of a console's tools.</summary>
+        public static ButtonDorvitec Button(Control console, string name)
+        {
+            return Find<ButtonDorvitec>(console, "btn" + name);
+        }
+
+        /// <summary>Clicks the button btnNAME of a console's tools while message boxes are answered; returns their texts.</summary>
+        public static List<string> Click(Control console, string name, DialogResult answer = DialogResult.OK)
+        {
+            return Answering(answer, Button(console, name).PerformClick);
+        }
+
+        /// <summary>Picks the row in a console's lookup grid.</summary>
+        public static void Pick(Control console, int row)
+        {
+            Raise(Find<DataGridView>(console, "gridLookup"), "OnCellClick", new DataGridViewCellEventArgs(0, row));
+        }
+
         /// <summary>Runs the action while every message box it shows is answered; returns their texts.</summary>
         public static List<string> Answering(DialogResult answer, Action action)
         {
@@ -66,6 +88,26 @@ namespace CalveDex.Tests
             try { action(); }
             finally { timer.Dispose(); }
             return texts;
+        }
+
+        /// <summary>Runs the action while the password dialog it opens gets the passwords in turn (null: its Cancel) and message boxes are answered; returns their texts.</summary>
+        public static List<string> AnsweringPasswords(Action action, params string[] passwords)
+        {
+            Queue<string> queue = new Queue<string>(passwords);
+            Timer timer = new Timer { Interval = 150 };
+            timer.Tick += delegate
+            {
+                FormVerifyVip verify = Application.OpenForms.OfType<FormVerifyVip>().FirstOrDefault(f => f.Visible);
+                if (verify == null || queue.Count == 0) return;
+                timer.Stop();
+                string password = queue.Dequeue();
+                if (password != null) Find<TextBoxDorvitec>(verify, "txtPassword").Text = password;
+                Find<ButtonDorvitec>(verify, password == null ? "btnCancel" : "btnOK").PerformClick();
+                timer.Start();
+            };
+            timer.Start();
+            try { return Answering(DialogResult.OK, action); }
+            finally { timer.Dispose(); }
         }
     }
 }
