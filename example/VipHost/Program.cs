@@ -116,6 +116,16 @@ namespace VipHost
                             panel.ShowDialog();
                         }
                         break;
+                    case "FormIntegralTurnCard":
+                        FormConsoleBase turnConsole = new FormConsoleBase(global) { Text = "积分转卡", Width = 940 };
+                        turnConsole.WorkArea = new FormIntegralTurnCard(turnConsole);
+                        Application.Run(turnConsole);
+                        break;
+                    case "FindIntegralTurnCard":
+                        FindIntegralTurnCard findTurnCard = new FindIntegralTurnCard(global);
+                        Console.WriteLine("DialogResult=" + findTurnCard.ShowDialog());
+                        if (findTurnCard.DialogResult == DialogResult.OK) Print(findTurnCard.GetFilterForReturn());
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;
