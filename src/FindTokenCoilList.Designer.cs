@@ -340,8 +340,8 @@ namespace CalveDex
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 9.634551F));
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 44.18605F));
-            this.tableLayoutPanel2.Controls.Add(this.lblDate, 0, 0);
-            this.tableLayoutPanel2.Controls.Add(this.lblBillDate, 0, 1);
+            this.tableLayoutPanel2.Controls.Add(this.lblDate, 0, 1);
+            this.tableLayoutPanel2.Controls.Add(this.lblBillDate, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.deTakeEffectFrom, 1, 0);
             this.tableLayoutPanel2.Controls.Add(this.deLapseDateTo, 5, 1);
             this.tableLayoutPanel2.Controls.Add(this.chkLapseDateFrom, 2, 1);

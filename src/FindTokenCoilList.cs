@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Dorvitec.Generic;
 using Regentsoft.Fgs.Agent;
+using Common = Dorvitec.Common;
 
 namespace CalveDex
 {

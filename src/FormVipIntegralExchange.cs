@@ -13,6 +13,7 @@ using Torvoza.AccessRightManager;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using Dorvitec.Pos;
+using Generic = Dorvitec.Generic;
 
 namespace CalveDex
 {

@@ -126,6 +126,16 @@ namespace VipHost
                         Console.WriteLine("DialogResult=" + findTurnCard.ShowDialog());
                         if (findTurnCard.DialogResult == DialogResult.OK) Print(findTurnCard.GetFilterForReturn());
                         break;
+                    case "FormVipIntegralExchange":
+                        FormConsoleBase exchangeConsole = new FormConsoleBase(global) { Text = "VIP积分换购" };
+                        exchangeConsole.WorkArea = new FormVipIntegralExchange(exchangeConsole);
+                        Application.Run(exchangeConsole);
+                        break;
+                    case "FindTokenCoilList":
+                        FindTokenCoilList findTokenCoil = new FindTokenCoilList(global);
+                        Console.WriteLine("DialogResult=" + findTokenCoil.ShowDialog());
+                        Console.WriteLine("SelectID=" + findTokenCoil.SelectID);
+                        break;
                     default:
                         Console.Error.WriteLine("unknown screen: " + parts[0]);
                         return 2;

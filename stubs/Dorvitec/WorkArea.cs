@@ -15,7 +15,7 @@ using Dorvitec.Windows;
 namespace Dorvitec.Generic
 {
     /// <summary>Where a work area's tool panel stands in the console.</summary>
-    public enum ToolsPosition { Left, Bottom, LeftMBar, RightMBar }
+    public enum ToolsPosition { Left, Bottom, LeftMBar, RightMBar, Top, Button }
 
     /// <summary>The record a tool hands to the work area, such as the id picked in the lookup grid.</summary>
     public class ObjectEventArgs : EventArgs
@@ -26,6 +26,13 @@ namespace Dorvitec.Generic
         }
 
         public object ObjectDorvitec { get; private set; }
+    }
+
+    /// <summary>The bill a button bar's Delete is about, filled in by the work area.</summary>
+    public class BillOperateEventArgs : EventArgs
+    {
+        public string BillID { get; set; }
+        public string BillIDFieldName { get; set; }
     }
 }
 
@@ -108,7 +115,7 @@ namespace Dorvitec.Windows
         {
             foreach (KeyValuePair<ToolsPosition, Control> tool in _Tools)
             {
-                tool.Value.Dock = tool.Key == ToolsPosition.Left || tool.Key == ToolsPosition.LeftMBar ? DockStyle.Left : tool.Key == ToolsPosition.RightMBar ? DockStyle.Right : DockStyle.Bottom;
+                tool.Value.Dock = tool.Key == ToolsPosition.Left || tool.Key == ToolsPosition.LeftMBar ? DockStyle.Left : tool.Key == ToolsPosition.RightMBar ? DockStyle.Right : tool.Key == ToolsPosition.Top ? DockStyle.Top : DockStyle.Bottom;
                 MainConsole.Controls.Add(tool.Value);
             }
         }
@@ -124,8 +131,8 @@ namespace Dorvitec.Windows
     }
 
     /// <summary>
-    /// The lookup grid: lists the records of its WorkType from the store (kept in step with it);
-    /// clicking a record sends "Display" with an ObjectEventArgs carrying the record's id.
+    /// The lookup grid: lists the records of its WorkType that have an id, from the store (kept in
+    /// step with it); clicking a record sends "Display" with an ObjectEventArgs carrying the id.
     /// </summary>
     public class BvipLookupGridTools : Panel
     {
@@ -133,7 +140,8 @@ namespace Dorvitec.Windows
         private static readonly Dictionary<string, string[]> _WorkTypes = new Dictionary<string, string[]>
         {
             { "VIPUser", new[] { "CustomerVip", "Vip", "Name" } },
-            { "IntegralTurnCard", new[] { "IntegralTurnCard", "IntegralTurnCardID", "TurnOutCard", "TurnInCard" } }
+            { "IntegralTurnCard", new[] { "IntegralTurnCard", "IntegralTurnCardID", "TurnOutCard", "TurnInCard" } },
+            { "VipIntegralExchange", new[] { "VipIntegralExchange", "TokenCoilID", "Vip", "Amount" } }
         };
 
         private readonly AreaWorkBase _Owner;
@@ -166,7 +174,7 @@ namespace Dorvitec.Windows
                 _Grid.Columns.Clear();
                 for (int i = 1; i < list.Length; i++)
                     _Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = list[i], HeaderText = LanguageManager.GetLanguage(value, list[i]) });
-                _Grid.DataSource = new DataView(Store.Table(list[0]));
+                _Grid.DataSource = new DataView(Store.Table(list[0])) { RowFilter = list[1] + " IS NOT NULL" };
             }
         }
     }
@@ -214,7 +222,7 @@ namespace Dorvitec.Windows
         public void HandleButtonClick(string buttonName)
         {
             IsReset = false;
-            bool ok = _Owner.MainConsole.ButtonsClick((ButtonDorvitec)Controls["btn" + buttonName], EventArgs.Empty);
+            bool ok = _Owner.MainConsole.ButtonsClick((ButtonDorvitec)Controls["btn" + buttonName], buttonName == "Delete" ? new BillOperateEventArgs() : EventArgs.Empty);
             if (ok && (buttonName == "Add" || buttonName == "Modify"))
             {
                 _StateBeforeEdit = _State;
@@ -260,6 +268,7 @@ namespace Dorvitec.Pos
         public bool ShowExportButton { set { Controls["btnExport"].Visible = value; } }
         public bool ShowImportButton { set { Controls["btnImport"].Visible = value; } }
         public bool ShowBarcodeButton { set { Controls["btnBarcode"].Visible = value; } }
+        public bool ShowPrintButton { set { Controls["btnPrint"].Visible = value; } }
         public bool ShowBillMessageButton { set { Controls["btnBillMessage"].Visible = value; } }
 
         public override void SetButtons(string state)

@@ -1,5 +1,5 @@
-// Stand-in for Regent.*, the older name of the suite's framework: thin subclasses of, and
-// hand-ons to, the Dorvitec stand-ins.
+// Stand-in for Regent.* and Regentsoft.*, the older names of the suite's framework: thin
+// subclasses of, and hand-ons to, the Dorvitec and Torvoza stand-ins.
 using System;
 using System.Data;
 using Dorvitec.Generic;
@@ -116,5 +116,27 @@ namespace Regent.Report.Component
 
     public class GridControlEx : Dorvitec.Report.Component.GridControlEx
     {
+    }
+}
+
+namespace Regentsoft.Eip
+{
+    public static class LanguageManager
+    {
+        public static void GridViewSetCaption(DevExpress.XtraGrid.Views.Grid.GridView view, string formID, System.Collections.Generic.Dictionary<string, string> captions, bool hideOthers)
+        {
+            Torvoza.Eip.LanguageManager.GridViewSetCaption(view, formID, captions, hideOthers);
+        }
+    }
+}
+
+namespace Regentsoft.Common
+{
+    public static class GenericCommon
+    {
+        public static void GridViewBestFitColumns(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            Torvoza.Common.GenericCommon.GridViewBestFitColumns(view);
+        }
     }
 }

@@ -28,11 +28,11 @@ namespace Dorvitec.Generic
 {
     public partial class WebServiceDorvitecGeneric
     {
-        /// <summary>The member of the card; its VipId is "" when the store has none.</summary>
+        /// <summary>The member of the card; null, with ReturnID 0, when the store has none.</summary>
         public CustomerVip GetCustomerVip2(string vipId)
         {
             DataRow row = Store.Row("CustomerVip", "Vip", vipId);
-            return Done(new CustomerVip { VipId = row == null ? "" : (string)row["Vip"] });
+            return List(row == null ? new CustomerVip[0] : new[] { new CustomerVip { VipId = (string)row["Vip"] } }).FirstOrDefault();
         }
 
         /// <summary>The shop, null when the store has none.</summary>

@@ -84,3 +84,8 @@ namespace Torvoza.Eip.BusinessControl
 {
     internal class NamespacePlaceholder { }
 }
+
+namespace Torvoza.AccessRightManager
+{
+    internal class NamespacePlaceholder { }
+}

@@ -1,5 +1,6 @@
-// Stand-in for the suite's Torvoza.Fgs.Agent data agents (Generic: table reads; GoodsLabel: the
-// goods labels of sales), answered from the store, and for Torvoza.Common.GlobalObject.
+// Stand-in for the suite's Torvoza.Fgs.Agent data agents (Generic: the server date and table
+// reads; GoodsLabel: the goods labels of sales), answered from the store, and for
+// Torvoza.Common.GlobalObject.
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -10,6 +11,11 @@ namespace Torvoza.Fgs.Agent
 {
     public static class Generic
     {
+        public static System.DateTime GetServerDate()
+        {
+            return new DorvitecServer().GetServerDateTime();
+        }
+
         /// <summary>The rows of the table whose key column holds the key value, every column.</summary>
         public static DataTable GetDataTable(string table, string keyField, string keyValue)
         {

@@ -21,20 +21,6 @@ namespace CalveDex.Tests
             return Ui.Show(console);
         }
 
-        private static string Text(Control console, string name)
-        {
-            return Ui.Find<Control>(console, name).Text;
-        }
-
-        /// <summary>Types the text into the box and tabs on; returns the messages shown.</summary>
-        private static List<string> Enter(Control console, string name, string text)
-        {
-            Control box = Ui.Find<Control>(console, name);
-            box.Focus();
-            box.Text = text;
-            return Ui.Answering(DialogResult.OK, () => box.Parent.SelectNextControl(box, true, true, true, true));
-        }
-
         /// <summary>Fills the new bill in: points from V0001 to V0003.</summary>
         private static void Fill(Control console, string points)
         {

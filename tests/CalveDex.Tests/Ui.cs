@@ -50,6 +50,21 @@ namespace CalveDex.Tests
             Raise(control, "OnKeyDown", new KeyEventArgs(key));
         }
 
+        public static string Text(Control root, string name)
+        {
+            return Find<Control>(root, name).Text;
+        }
+
+        /// <summary>Types the text into the box (a key press, then the text) and tabs on; returns the messages shown.</summary>
+        public static List<string> Enter(Control root, string name, string text)
+        {
+            Control box = Find<Control>(root, name);
+            box.Focus();
+            Raise(box, "OnKeyPress", new KeyPressEventArgs(' '));
+            box.Text = text;
+            return Answering(DialogResult.OK, () => box.Parent.SelectNextControl(box, true, true, true, true));
+        }
+
         /// <summary>The button btnNAME of a console's tools.</summary>
         public static ButtonDorvitec Button(Control console, string name)
         {
@@ -94,15 +109,25 @@ namespace CalveDex.Tests
         public static List<string> AnsweringPasswords(Action action, params string[] passwords)
         {
             Queue<string> queue = new Queue<string>(passwords);
-            Timer timer = new Timer { Interval = 150 };
-            timer.Tick += delegate
+            return Driving<FormVerifyVip>(action, verify =>
             {
-                FormVerifyVip verify = Application.OpenForms.OfType<FormVerifyVip>().FirstOrDefault(f => f.Visible);
-                if (verify == null || queue.Count == 0) return;
-                timer.Stop();
+                if (queue.Count == 0) return;
                 string password = queue.Dequeue();
                 if (password != null) Find<TextBoxDorvitec>(verify, "txtPassword").Text = password;
                 Find<ButtonDorvitec>(verify, password == null ? "btnCancel" : "btnOK").PerformClick();
+            });
+        }
+
+        /// <summary>Runs the action while each dialog of type T it opens is handled by drive and message boxes are answered; returns their texts.</summary>
+        public static List<string> Driving<T>(Action action, Action<T> drive) where T : Form
+        {
+            Timer timer = new Timer { Interval = 150 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                drive(dialog);
                 timer.Start();
             };
             timer.Start();
