@@ -1,10 +1,11 @@
-// Stand-in for the suite framework's Dorvitec.Generic: the session object, conversions and the
-// enums the screens share.
+// Stand-in for the suite framework's Dorvitec.Generic: the session object with the user's rights,
+// conversions, the enums the screens share and the generic service's key/value Property.
 using System;
 using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using Dorvitec.Server;
 
 namespace Dorvitec.Generic
 {
@@ -33,9 +34,11 @@ namespace Dorvitec.Generic
     /// <summary>The module rights of the logged-in user.</summary>
     public class RightList
     {
+        /// <summary>Whether the Rights table grants the right to the logged-in user.</summary>
         public bool IsHaveModuleRight(string moduleID)
         {
-            return Torvoza.Eip.AccessRightManager.IsHaveRight(moduleID);
+            string user = GlobalDorvitec.GlobalDorvitecObject == null ? "" : GlobalDorvitec.GlobalDorvitecObject.UserID;
+            return Store.Rows("Rights", "UserID", user).Any(r => string.Equals(Convert.ToString(r["RightID"]), moduleID, StringComparison.OrdinalIgnoreCase));
         }
     }
 
@@ -115,12 +118,4 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
 
     /// <summary>The dictionary lists (the Dict table's DictType).</summary>
     public enum DictType { None, Guest, CustomerVip, VipSex, ReCall, ReCallUser, DisposerType, ReCallResult }
-}
-
-namespace Dorvitec.Report.Script
-{
-    /// <summary>Placeholder: the namespace is imported by the module's files, nothing of it is used.</summary>
-    public static class ReportScript
-    {
-    }
 }

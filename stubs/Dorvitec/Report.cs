@@ -1,5 +1,6 @@
 // Stand-in for the suite framework's Dorvitec.Report.Component: the report screens' checkable
-// date box and their grid control (a GridControl with its GridView).
+// date box and their grid control (a GridControl with its GridView); and Dorvitec.Report.Script,
+// a namespace the module's files import, nothing of it used.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -93,4 +94,9 @@ namespace Dorvitec.Report.Component
             set { _Grid.DataSource = value; }
         }
     }
+}
+
+namespace Dorvitec.Report.Script
+{
+    internal class NamespacePlaceholder { }
 }

@@ -84,7 +84,6 @@ namespace Regent.Generic.GlobalRegent
     {
         public static string ShopDate { get { return GlobalDorvitec.GlobalDorvitecObject.ShopDate; } }
         public static string ShopID { get { return GlobalDorvitec.GlobalDorvitecObject.ShopID; } }
-        public static string LanguageID { get { return GlobalDorvitec.GlobalDorvitecObject.LanguageID; } }
     }
 }
 
@@ -136,7 +135,7 @@ namespace Regentsoft.Common
     {
         public static void GridViewBestFitColumns(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            Torvoza.Common.GenericCommon.GridViewBestFitColumns(view);
+            Dorvitec.Common.Utility.BestFitAllColumns(view);
         }
     }
 }

@@ -36,9 +36,8 @@ namespace Torvoza.Fgs.Agent
                 decimal amount = sales.Sum(s => (decimal)s["Amount"]);
                 DataRow capacity = capacities.FirstOrDefault(c => amount >= (decimal)c["MinAmount"]);
                 if (capacity == null || (categories.Length > 0 && !categories.Contains((string)capacity["Type"]))) continue;
-                DataRow shop = Store.Row("Customer", "Customer_ID", vip["Customer_ID"]);
                 table.Rows.Add(capacity["Type"], vip["Vip"], vip["Name"], vip["VipGrade"], vip["BirthDate"], vip["Sex"], vip["Customer_ID"],
-                    shop == null ? null : shop["Abbrev"], vip["MobileTel"], vip["Email"], vip["PostCode"], vip["Address"], vip["Integral"],
+                    Store.Abbrev(vip["Customer_ID"]), vip["MobileTel"], vip["Email"], vip["PostCode"], vip["Address"], vip["Integral"],
                     sales.Length == 0 ? (object)DBNull.Value : sales.Max(s => (DateTime)s["CheckDate"]), amount);
             }
             DataSet ds = new DataSet();

@@ -63,7 +63,7 @@ namespace Torvoza.Fgs.Agent
             result.Columns.Add("Abbrev", typeof(string));
             result.Columns.Add("OriginalCustomerAbbrev", typeof(string));
             foreach (DataRow row in rows)
-                result.Rows.Add(Columns.Select(c => row[c]).Concat(new[] { Abbrev(row["Customer_ID"]), Abbrev(row["OriginalCustomer"]) }).ToArray());
+                result.Rows.Add(Columns.Select(c => row[c]).Concat(new[] { Store.Abbrev(row["Customer_ID"]), Store.Abbrev(row["OriginalCustomer"]) }).ToArray());
             DataSet ds = new DataSet();
             ds.Tables.Add(result);
             return ds;
@@ -72,12 +72,6 @@ namespace Torvoza.Fgs.Agent
         private static int MonthDay(DateTime date)
         {
             return date.Month * 100 + date.Day;
-        }
-
-        private static object Abbrev(object customerID)
-        {
-            DataRow shop = Store.Row("Customer", "Customer_ID", customerID);
-            return shop == null ? "" : shop["Abbrev"];
         }
     }
 }

@@ -35,11 +35,7 @@ namespace Regentsoft.Fgs.Agent
         {
             DataRow row = Store.Row(Table, Key, billId);
             if (isModify ? row == null || Generic.IsPosted(Table, Key, billId) : row != null) return false;
-            if (row == null) row = Store.Table(Table).NewRow();
-            DataRow source = ds.Tables[0].Rows[0];
-            foreach (DataColumn column in source.Table.Columns) row[column.ColumnName] = source[column];
-            row["Posted"] = false;
-            if (row.RowState == DataRowState.Detached) Store.Table(Table).Rows.Add(row);
+            Store.WriteBill(Table, row, ds.Tables[0].Rows[0]);
             return true;
         }
 
@@ -117,18 +113,6 @@ namespace Regentsoft.Vip.Agent
         public static DataTable Select(string vip, string columns)
         {
             return Torvoza.Com.Agent.Common.SelectTableDataByID("CustomerVip", columns, "Vip", vip, false);
-        }
-    }
-}
-
-namespace Dorvitec.Generic
-{
-    public partial class WebServiceDorvitecGeneric
-    {
-        /// <summary>Whether the store's table has the column.</summary>
-        public bool IsExistColumn(string tableName, string columnName)
-        {
-            return Done(Store.Table(tableName) != null && Store.Table(tableName).Columns.Contains(columnName));
         }
     }
 }

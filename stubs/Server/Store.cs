@@ -70,6 +70,13 @@ namespace Dorvitec.Server
             return Rows(table, column, value).FirstOrDefault();
         }
 
+        /// <summary>The shop's short name, "" for an unknown shop.</summary>
+        public static object Abbrev(object customerID)
+        {
+            DataRow shop = Row("Customer", "Customer_ID", customerID);
+            return shop == null ? "" : shop["Abbrev"];
+        }
+
         public static string Option(string name)
         {
             DataRow row = Row("Options", "Name", name);
@@ -90,6 +97,16 @@ namespace Dorvitec.Server
             int next = Convert.ToInt32(row["Last"]) + 1;
             row["Last"] = next;
             return Convert.ToString(row["Prefix"]) + next.ToString("D6");
+        }
+
+        /// <summary>Writes a bill, unposted: the source row's columns over the stored row, or into a new row of the table when it is null. Returns the row.</summary>
+        public static DataRow WriteBill(string table, DataRow row, DataRow source)
+        {
+            if (row == null) row = Table(table).NewRow();
+            foreach (DataColumn column in source.Table.Columns) row[column.ColumnName] = source[column];
+            row["Posted"] = false;
+            if (row.RowState == DataRowState.Detached) Table(table).Rows.Add(row);
+            return row;
         }
 
         /// <summary>A copy of the given rows in a table of the source's schema, inside a new DataSet.</summary>

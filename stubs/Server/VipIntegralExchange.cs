@@ -19,11 +19,7 @@ namespace Regentsoft.Fgs.Agent
             IEnumerable<string[]> pairs = filter.Tables[0].Rows.Cast<DataRow>().Select(f => new[] { Convert.ToString(f["ID"]), Convert.ToString(f["Data"]) });
             DataSet ds = Store.Result(Store.Table("TokenCoil"), Where(pairs));
             ds.Tables[0].Columns.Add("SendCardCustAbv", typeof(string));
-            foreach (DataRow row in ds.Tables[0].Rows)
-            {
-                DataRow shop = Store.Row("Customer", "Customer_ID", row["SendCardCust"]);
-                row["SendCardCustAbv"] = shop == null ? "" : shop["Abbrev"];
-            }
+            foreach (DataRow row in ds.Tables[0].Rows) row["SendCardCustAbv"] = Store.Abbrev(row["SendCardCust"]);
             return ds;
         }
 
@@ -124,11 +120,7 @@ namespace Torvoza.Fgs.Agent
             DataRow row = Bills(source[Key]).FirstOrDefault();
             DataRow coil = Store.Row("TokenCoil", "TokenCoilID", source[Key]);
             if (coil == null || (isEdit ? row == null || GenericObject.ConvertToBoolean(row["Posted"]) : row != null)) return false;
-            if (row == null) row = Store.Table(Table).NewRow();
-            foreach (DataColumn column in source.Table.Columns) row[column.ColumnName] = source[column];
-            row["Customer_ID"] = coil["SendCardCust"];
-            row["Posted"] = false;
-            if (row.RowState == DataRowState.Detached) Store.Table(Table).Rows.Add(row);
+            Store.WriteBill(Table, row, source)["Customer_ID"] = coil["SendCardCust"];
             return true;
         }
 

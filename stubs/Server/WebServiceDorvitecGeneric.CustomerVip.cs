@@ -28,11 +28,18 @@ namespace Dorvitec.Generic
 {
     public partial class WebServiceDorvitecGeneric
     {
-        /// <summary>The member of the card; null, with ReturnID 0, when the store has none.</summary>
+        /// <summary>Card, name and grade of the card's member; null when no member holds the card.</summary>
+        public CustomerVip GetCustomerVip(string vip)
+        {
+            DataRow member = Store.Row("CustomerVip", "Vip", vip);
+            return Done(member == null ? null : new CustomerVip { VipId = (string)member["Vip"], VipName = GenericObject.ConvertToString(member["Name"]), VipGrade = GenericObject.ConvertToString(member["VipGrade"]) });
+        }
+
+        /// <summary>The member of the card as GetCustomerVip gives it; null, with ReturnID 0, when the store has none.</summary>
         public CustomerVip GetCustomerVip2(string vipId)
         {
-            DataRow row = Store.Row("CustomerVip", "Vip", vipId);
-            return List(row == null ? new CustomerVip[0] : new[] { new CustomerVip { VipId = (string)row["Vip"] } }).FirstOrDefault();
+            CustomerVip vip = GetCustomerVip(vipId);
+            return List(vip == null ? new CustomerVip[0] : new[] { vip }).FirstOrDefault();
         }
 
         /// <summary>The shop, null when the store has none.</summary>

@@ -25,11 +25,7 @@ namespace Dorvitec.Generic
                 && (!vipMode || GenericObject.ConvertToString(r["VIP_Card"]) != "")));
             DataTable table = ds.Tables[0];
             table.Columns.Add("CustomerAbbrev", typeof(string)).SetOrdinal(table.Columns["Customer_ID"].Ordinal + 1);
-            foreach (DataRow row in table.Rows)
-            {
-                DataRow shop = Store.Row("Customer", "Customer_ID", row["Customer_ID"]);
-                row["CustomerAbbrev"] = shop == null ? "" : shop["Abbrev"];
-            }
+            foreach (DataRow row in table.Rows) row["CustomerAbbrev"] = Store.Abbrev(row["Customer_ID"]);
             return Done(ds);
         }
 

@@ -36,11 +36,8 @@ namespace Dorvitec.Generic
             result.Columns.Add("Abbrev", typeof(string));
             foreach (DataColumn column in lines.Columns) result.Columns.Add(column.ColumnName, column.DataType == typeof(int) ? typeof(decimal) : column.DataType);
             foreach (DataRow check in Store.Rows("Check", "VIP_Card", vip).Where(c => (DateTime)c["CheckDate"] >= from && (DateTime)c["CheckDate"] <= to).OrderBy(c => c["CheckDate"]))
-            {
-                DataRow shop = Store.Row("Customer", "Customer_ID", check["Customer_ID"]);
                 foreach (DataRow line in Store.Rows("CheckGoods", "CheckID", check["CheckID"]))
-                    result.Rows.Add(new[] { check["CheckDate"], check["Customer_ID"], shop == null ? "" : shop["Abbrev"] }.Concat(line.ItemArray).ToArray());
-            }
+                    result.Rows.Add(new[] { check["CheckDate"], check["Customer_ID"], Store.Abbrev(check["Customer_ID"]) }.Concat(line.ItemArray).ToArray());
             DataSet ds = new DataSet();
             ds.Tables.Add(result);
             return Done(ds);

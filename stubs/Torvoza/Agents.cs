@@ -1,6 +1,6 @@
 // Stand-in for the suite's Torvoza agents (static data-layer proxies of the application server)
-// and its access rights, answered from the store.
-using System;
+// and its access rights, answered from the store; Torvoza.Eip.BusinessControl and
+// Torvoza.AccessRightManager are namespaces the module's files import, nothing of them used.
 using System.Data;
 using System.Linq;
 using Dorvitec.Generic;
@@ -55,19 +55,14 @@ namespace Torvoza.Eip
             get { return Store.Option("IsCompatibleMode") == "1"; }
         }
 
-        private static string _CompatibleIDList;
-
-        /// <summary>Keeps the right IDs a screen checks under the older scheme.</summary>
+        /// <summary>Names the right IDs a screen checks under the older scheme; the Rights table holds every right by its own ID, so the list changes nothing.</summary>
         public static void SetCompatibleIDList(string idList)
         {
-            _CompatibleIDList = idList;
         }
 
-        /// <summary>Whether the Rights table grants the right to the logged-in user.</summary>
         public static bool IsHaveRight(string rightId)
         {
-            string user = GlobalDorvitec.GlobalDorvitecObject == null ? "" : GlobalDorvitec.GlobalDorvitecObject.UserID;
-            return Store.Rows("Rights", "UserID", user).Any(r => string.Equals(Convert.ToString(r["RightID"]), rightId, StringComparison.OrdinalIgnoreCase));
+            return new RightList().IsHaveModuleRight(rightId);
         }
 
         /// <summary>Hides the toolbar's items but Close when the Rights table does not grant the module to the user.</summary>

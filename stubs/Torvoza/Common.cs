@@ -13,7 +13,7 @@ namespace Torvoza.Common
     {
         public static void GridViewBestFitColumns(GridView view)
         {
-            view.BestFitColumns();
+            Dorvitec.Common.Utility.BestFitAllColumns(view);
         }
 
         public static DataRow GetDataRowByDataTableSelect(DataTable table, string filter)

@@ -11,8 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Dorvitec.Common;
 using Dorvitec.Server;
+using Dorvitec.Windows;
 using Torvoza.Controls;
-using Torvoza.Fgs.Agent;
 
 namespace Torvoza.Vip
 {
@@ -62,7 +62,7 @@ namespace Torvoza.Vip
         public TableLayoutPanel tableLayoutPanel1;
         public TableLayoutPanel tableLayoutPanel2;
         public TableLayoutPanel tableLayoutPanel3;
-        private readonly ComboBoxEdit cboVipGrade = new ComboBoxEdit { Name = "cboVipGrade", Tag = "VipGrade" };
+        private readonly ComboBoxEditDorvitec cboVipGrade = new ComboBoxEditDorvitec { Name = "cboVipGrade", Tag = "VipGrade" };
         private readonly DateEdit deBeginFrom = new DateEdit { Name = "deBeginFrom" };
         private readonly DateEdit deBeginTo = new DateEdit { Name = "deBeginTo" };
         private readonly CheckEdit chkPosted = new CheckEdit { Name = "chkPosted", Text = "已审核" };
@@ -73,7 +73,7 @@ namespace Torvoza.Vip
                 Label("手机："), new TextEdit { Name = "txtFilterMobileTel", Tag = "MobileTel" }, Label("VIP等级："), cboVipGrade);
             tableLayoutPanel2 = Line(Label("开卡日期："), deBeginFrom, Label("至："), deBeginTo);
             tableLayoutPanel3 = Line(chkPosted);
-            foreach (DataRow grade in VipGrade.SelectAll().Rows) cboVipGrade.Properties.Items.Add(grade["VipGrade"]);
+            new Dictionary().GetVipGradeList(cboVipGrade);
             Controls.Add(tableLayoutPanel3);
             Controls.Add(tableLayoutPanel2);
             Controls.Add(tableLayoutPanel1);
