@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Dorvitec.Generic;
 using Dorvitec.Server;
 
 namespace Torvoza.Fgs.Agent
@@ -17,7 +18,7 @@ namespace Torvoza.Fgs.Agent
 
         /// <summary>
         /// The members of the shop (the user's shop when none is given), each in the category of
-        /// the total of their sales in the last days, kept when the category is in the list
+        /// the total (Amount) of their sales (Check) in the last days, kept when the category is in the list
         /// ('A','B'; every category when it is empty).
         /// </summary>
         public static DataSet SelectVipByCapacit(string customerID, string userNo, int days, string categoryList)
@@ -32,8 +33,8 @@ namespace Torvoza.Fgs.Agent
                 table.Columns.Add(name, name.EndsWith("Date") ? typeof(DateTime) : name == "Integral" || name == "Amount" ? typeof(decimal) : typeof(string));
             foreach (DataRow vip in customerID == "" ? Store.Table("CustomerVip").Select() : Store.Rows("CustomerVip", "Customer_ID", customerID))
             {
-                DataRow[] sales = Store.Rows("Sales", "Vip", vip["Vip"]).Where(s => (DateTime)s["CheckDate"] >= from).ToArray();
-                decimal amount = sales.Sum(s => (decimal)s["Amount"]);
+                DataRow[] sales = Store.Rows("Check", "VIP_Card", vip["Vip"]).Where(s => (DateTime)s["CheckDate"] >= from).ToArray();
+                decimal amount = sales.Sum(s => GenericObject.ConvertToDecimal(s["Amount"]));
                 DataRow capacity = capacities.FirstOrDefault(c => amount >= (decimal)c["MinAmount"]);
                 if (capacity == null || (categories.Length > 0 && !categories.Contains((string)capacity["Type"]))) continue;
                 table.Rows.Add(capacity["Type"], vip["Vip"], vip["Name"], vip["VipGrade"], vip["BirthDate"], vip["Sex"], vip["Customer_ID"],

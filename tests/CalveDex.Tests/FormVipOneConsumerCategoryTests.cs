@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,9 +22,14 @@ namespace CalveDex.Tests
         private static FormVipOneConsumerCategory Open(string shop, params object[] sales)
         {
             Ui.Login();
-            Store.Table("Sales").Clear();
+            DataTable checks = Store.Table("Check");
+            checks.Clear();
             for (int i = 0; i < sales.Length; i += 3)
-                Store.Table("Sales").Rows.Add("T" + i, DateTime.Today.AddDays(-(int)sales[i + 1]), sales[i], Convert.ToDecimal(sales[i + 2]));
+            {
+                DataRow check = checks.Rows.Add("T" + i, DateTime.Today.AddDays(-(int)sales[i + 1]));
+                check["VIP_Card"] = sales[i];
+                check["Amount"] = Convert.ToDecimal(sales[i + 2]);
+            }
             return Ui.Show(new FormVipOneConsumerCategory("U01", shop));
         }
 
