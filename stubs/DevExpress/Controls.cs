@@ -22,10 +22,10 @@ namespace DevExpress.XtraEditors.Controls
         public object NewValue { get; set; }
     }
 
-    public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum BorderStyles { NoBorder = 0, Simple = 1, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum EditValueChangedFiringMode { Buffered }
+    public enum BorderStyles { NoBorder = 0, Simple = 1, UltraFlat }
     public enum ButtonPredefines { Ellipsis, Combo, Clear, Delete }
-    public enum ExceptionMode { DisplayError, NoAction }
+    public enum ExceptionMode { NoAction }
     public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButton
@@ -38,10 +38,6 @@ namespace DevExpress.XtraEditors.Controls
             KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency) { }
 
         public bool Visible { get; set; }
-    }
-
-    public class EditorButtonCollection : List<EditorButton>
-    {
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
@@ -83,10 +79,6 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
     }
 
-    public class RadioGroupItemCollection : List<RadioGroupItem>
-    {
-    }
-
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem(object value)
@@ -119,7 +111,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter }
+    public enum ImageLocation { MiddleCenter }
 }
 
 namespace DevExpress.XtraEditors.Mask

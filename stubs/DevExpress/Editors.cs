@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors (DevExpress WinForms): the editor controls, each a thin
-// class on the nearest WinForms control, and XtraMessageBox handing on to MessageBox.
+// class on the nearest WinForms control, XtraMessageBox handing on to MessageBox, and the
+// DevExpress.LookAndFeel setting that forms carry.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,7 +16,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly Control _Owner;
         private readonly AppearanceObject _Appearance = new AppearanceObject();
-        private readonly EditorButtonCollection _Buttons = new EditorButtonCollection();
+        private readonly List<EditorButton> _Buttons = new List<EditorButton>();
         private readonly DevExpress.XtraEditors.Mask.MaskProperties _Mask = new DevExpress.XtraEditors.Mask.MaskProperties();
         private readonly FormatInfo _DisplayFormat = new FormatInfo();
         private readonly FormatInfo _EditFormat = new FormatInfo();
@@ -28,7 +29,7 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get { return _Appearance; } }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public EditorButtonCollection Buttons { get { return _Buttons; } }
+        public List<EditorButton> Buttons { get { return _Buttons; } }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get { return _Mask; } }
         public FormatInfo DisplayFormat { get { return _DisplayFormat; } }
         public FormatInfo EditFormat { get { return _EditFormat; } }
@@ -235,13 +236,10 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
-        private readonly AppearanceObject _Appearance = new AppearanceObject();
-        public AppearanceObject Appearance { get { return _Appearance; } }
     }
 
     public class PanelControl : Panel, ISupportInitialize
     {
-        public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -256,22 +254,6 @@ namespace DevExpress.XtraEditors
         }
 
         public EditorProperties Properties { get { return _Properties; } }
-        public bool EnterMoveNextControl { get; set; }
-
-        [Bindable(true)]
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = Dorvitec.Generic.GenericObject.ConvertToBoolean(value); }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        protected override void OnCheckedChanged(EventArgs e)
-        {
-            base.OnCheckedChanged(e);
-            if (EditValueChanged != null) EditValueChanged(this, e);
-        }
     }
 
     /// <summary>A picture box whose EditValue holds the bound value (such as photo bytes), apart from Image.</summary>
@@ -304,14 +286,14 @@ namespace DevExpress.XtraEditors
     public class RadioGroupProperties : EditorProperties
     {
         private readonly RadioGroup _Owner;
-        private readonly RadioGroupItemCollection _Items = new RadioGroupItemCollection();
+        private readonly List<RadioGroupItem> _Items = new List<RadioGroupItem>();
 
         public RadioGroupProperties(RadioGroup owner) : base(owner)
         {
             _Owner = owner;
         }
 
-        public RadioGroupItemCollection Items { get { return _Items; } }
+        public List<RadioGroupItem> Items { get { return _Items; } }
 
         public override void EndInit()
         {
@@ -333,7 +315,6 @@ namespace DevExpress.XtraEditors
 
         public RadioGroupProperties Properties { get { return _Properties; } }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
 
         /// <summary>The chosen item; of items with equal values, the one chosen last.</summary>
         public int SelectedIndex
@@ -361,7 +342,6 @@ namespace DevExpress.XtraEditors
                 int index = SelectedIndex;
                 for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == index;
                 if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
-                if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
             }
         }
 
@@ -391,10 +371,7 @@ namespace DevExpress.XtraEditors
         public ComboBox.ObjectCollection Items { get { return _Owner.Items; } }
     }
 
-    /// <summary>
-    /// A drop-down list whose EditValue is the chosen item or the typed text; with
-    /// DisableTextEditor the user only picks, while the code may still set any text.
-    /// </summary>
+    /// <summary>A drop-down list; with DisableTextEditor the user only picks, while the code may still set any text.</summary>
     public class ComboBoxEdit : ComboBox
     {
         private readonly ComboBoxProperties _Properties;
@@ -408,18 +385,6 @@ namespace DevExpress.XtraEditors
         public ComboBoxProperties Properties { get { return _Properties; } }
         public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged;
-
-        [Bindable(true)]
-        public object EditValue
-        {
-            get { return SelectedItem ?? Text; }
-            set
-            {
-                int index = value == null ? -1 : Items.IndexOf(value);
-                if (index >= 0) SelectedIndex = index;
-                else Text = Convert.ToString(value);
-            }
-        }
 
         protected override void OnTextChanged(EventArgs e)
         {

@@ -184,7 +184,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void Bind(GridControl grid);
     }
 
-    public enum ShowFilterPanelMode { Default, Never }
+    public enum ShowFilterPanelMode { Never }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
@@ -420,7 +420,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return FocusedBoxRow() != null && FocusedBoxRow().Cells.Cast<DataGridViewCell>().Any(c => !string.IsNullOrEmpty(c.ErrorText)); }
         }
 
-        public DataRow GetDataRow(int rowHandle)
+        private DataRow GetDataRow(int rowHandle)
         {
             return rowHandle >= 0 && rowHandle < RowCount ? _View[rowHandle].Row : null;
         }
@@ -664,11 +664,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column.DataType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, column.DataType);
         }
 
-        private static string TextOf(object value)
-        {
-            return value == null || value is DBNull ? "" : Convert.ToString(value);
-        }
-
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
             SyncFocus();
@@ -711,7 +706,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = ColumnAt(cell.ColumnIndex);
             DataRow row = GetDataRow(cell.RowIndex);
             object typed = EditingValue;
-            if (column == null || row == null || TextOf(typed) == TextOf(row[column.FieldName]))
+            if (column == null || row == null || Convert.ToString(typed) == Convert.ToString(row[column.FieldName]))
             {
                 CloseEditor();
                 return true;
@@ -773,10 +768,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             cell.ErrorText = errorText;
             if (_Box.CurrentCell != cell || !_Box.BeginEdit(false)) return;
             _ShowingEditor = true;
-            if (_Box.EditingControl != null) _Box.EditingControl.Text = TextOf(typed);
+            if (_Box.EditingControl != null) _Box.EditingControl.Text = Convert.ToString(typed);
             else ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = typed;
             _ShowingEditor = false;
-            _EditorText = TextOf(typed);
+            _EditorText = Convert.ToString(typed);
         }
 
         private bool ValidateFocusedRow()
@@ -866,7 +861,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RepositoryItemTextEdit edit = column.RealColumnEdit as RepositoryItemTextEdit;
             char passwordChar = edit == null ? '\0' : edit.PasswordChar;
             if (column.DisplayFormat.FormatType == FormatType.None && CustomColumnDisplayText == null && passwordChar == '\0') return;
-            string text = column.DisplayFormat.FormatType == FormatType.None ? TextOf(e.Value) : column.DisplayFormat.Format(e.Value);
+            string text = column.DisplayFormat.Format(e.Value);
             if (CustomColumnDisplayText != null)
             {
                 CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(column, e.Value, text, _View.Table.Rows.IndexOf(row));

@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors.Repository
     public abstract class RepositoryItem : ISupportInitialize
     {
         public string Name { get; set; }
-        public bool ReadOnly { get; set; }
         public bool AutoHeight { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -48,19 +47,14 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        private readonly EditorButtonCollection _Buttons = new EditorButtonCollection();
-        public EditorButtonCollection Buttons { get { return _Buttons; } }
-    }
-
-    public class ComboBoxItemCollection : List<object>
-    {
-        public new void AddRange(object[] items) { base.AddRange(items); }
+        private readonly List<EditorButton> _Buttons = new List<EditorButton>();
+        public List<EditorButton> Buttons { get { return _Buttons; } }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        private readonly ComboBoxItemCollection _Items = new ComboBoxItemCollection();
-        public ComboBoxItemCollection Items { get { return _Items; } }
+        private readonly List<object> _Items = new List<object>();
+        public List<object> Items { get { return _Items; } }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit

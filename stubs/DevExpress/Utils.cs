@@ -36,10 +36,10 @@ namespace DevExpress.Utils
     {
     }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Center }
+    public enum DefaultBoolean { True, False }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum EditorShowMode { Default, MouseDown, Click }
+    public enum EditorShowMode { MouseDown, Click }
 
     public class FormatInfo
     {
