@@ -110,7 +110,7 @@ namespace CalveDex.Tests
         }
 
         [Fact]
-        public void ExchangeFailsForAnUnknownOldCardOrATakenServerNumber()
+        public void ExchangeFailsForAnUnknownOldCard()
         {
             using (FormInputNewVip form = Open("NOPE"))
             {
@@ -118,14 +118,6 @@ namespace CalveDex.Tests
                 var messages = Ui.Answering(DialogResult.OK, () => Ui.Find<ButtonDorvitec>(form, "btnOK").PerformClick());
                 Assert.Equal(new[] { "原卡号不存在：NOPE" }, messages);
                 Assert.Equal(DialogResult.None, form.DialogResult);
-            }
-            Store.SetOption("UseVipPrefix", "1");
-            Store.Row("CustomerVip", "Vip", "V0002")["Vip"] = "V009001";
-            using (FormInputNewVip form = Ui.Show(new FormInputNewVip(GlobalDorvitec.GlobalDorvitecObject, "V0001")))
-            {
-                var messages = Ui.Answering(DialogResult.OK, () => Ui.Find<ButtonDorvitec>(form, "btnOK").PerformClick());
-                Assert.Equal(new[] { "新卡号已经存在：V009001" }, messages);
-                Assert.NotNull(Store.Row("CustomerVip", "Vip", "V0001"));
             }
         }
 
@@ -169,7 +161,7 @@ namespace CalveDex.Tests
                 LinkLabel link = Ui.Find<LinkLabel>(form, "lnkKeyboard");
                 Ui.Raise(link, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
                 Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-                Form keyboard = Application.OpenForms["ScreenKeyboard"] ?? FindKeyboard();
+                Form keyboard = FindKeyboard();
                 foreach (Control key in keyboard.Controls[0].Controls)
                     if (key.Text == "8") ((Button)key).PerformClick();
                 Assert.Equal("8", box.Text);

@@ -28,11 +28,6 @@ namespace CalveDex.Tests
             return Ui.Find<SpinEditDorvitec>(form, "txtAmount");
         }
 
-        private static string Text(Form form, string name)
-        {
-            return Ui.Find<Control>(form, name).Text;
-        }
-
         /// <summary>The user types the text: a key press, then the text.</summary>
         private static void Type(SpinEditDorvitec box, string text)
         {
@@ -61,9 +56,9 @@ namespace CalveDex.Tests
             {
                 Ui.Show(form);
                 // 1200 current - 100 in the till's open sale - 50 in a held sale - 100 exchanged - 50 occupied
-                Assert.Equal("1200", Text(form, "txtCurrentIntegral"));
-                Assert.Equal("900", Text(form, "txtUsableIntegral"));
-                Assert.Equal("18.00", Text(form, "txtMaxAmount"));
+                Assert.Equal("1200", Ui.Text(form, "txtCurrentIntegral"));
+                Assert.Equal("900", Ui.Text(form, "txtUsableIntegral"));
+                Assert.Equal("18.00", Ui.Text(form, "txtMaxAmount"));
                 Assert.Equal("抵减积分", form.Text);
             }
         }
@@ -217,7 +212,7 @@ namespace CalveDex.Tests
         {
             using (FormReduceIntegral form = Open("ExchangeIntegralType", "1"))
             {
-                Assert.Equal("21", Text(form, "txtMaxAmount"));
+                Assert.Equal("21", Ui.Text(form, "txtMaxAmount"));
                 Type(Points(form), "650");
                 Assert.Equal("11", Amount(form).Text);
             }

@@ -99,20 +99,13 @@ namespace CalveDex.Tests
                 ButtonEditDorvitec shop = Ui.Find<ButtonEditDorvitec>(form, "beCustomer");
                 Assert.Equal("S01/南京路店", shop.Text);
                 List<object> offered = null;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
+                Ui.Driving<FormFilterTable>(((Button)shop.Controls[0]).PerformClick, picker =>
                 {
-                    FormFilterTable picker = Application.OpenForms.OfType<FormFilterTable>().FirstOrDefault();
-                    if (picker == null) return;
-                    timer.Stop();
                     DataView rows = (DataView)Ui.Find<GridControl>(picker, "dgTable").DataSource;
                     offered = rows.Cast<DataRowView>().Select(r => r["ShopID"]).ToList();
                     Ui.Find<TextBox>(picker, "txtFilter").Text = "2";
                     Ui.Find<Button>(picker, "btnOK").PerformClick();
-                };
-                timer.Start();
-                ((Button)shop.Controls[0]).PerformClick();
-                timer.Dispose();
+                });
                 Assert.Equal(new object[] { "S01", "S02" }, offered);
                 Assert.Equal("S02/淮海路", shop.Text);
                 Ui.Find<DateEditDorvitec>(form, "deCheckDate").Text = "2024-05-12";

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Dorvitec.Generic;
 using Dorvitec.Server;
@@ -184,20 +182,11 @@ namespace CalveDex.Tests
             using (FormConsoleBase console = OpenFresh())
             {
                 Pick(console, 0);
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
+                Driving<FormInputNewVip>(Button(console, "ChangeCard").PerformClick, form =>
                 {
-                    foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-                    {
-                        if (!(form is FormInputNewVip)) continue;
-                        timer.Stop();
-                        Ui.Find<TextBoxDorvitec>(form, "txtNewVip").Text = "V7777";
-                        Ui.Find<ButtonDorvitec>(form, "btnOK").PerformClick();
-                    }
-                };
-                timer.Start();
-                Button(console, "ChangeCard").PerformClick();
-                timer.Dispose();
+                    Ui.Find<TextBoxDorvitec>(form, "txtNewVip").Text = "V7777";
+                    Ui.Find<ButtonDorvitec>(form, "btnOK").PerformClick();
+                });
                 Assert.Equal("V7777", Box(console, "txtVIP").Text);
                 Assert.Equal("张三", Box(console, "txtName").Text);
                 Assert.Equal("V0001", Box(console, "txtOldVip").Text);

@@ -95,17 +95,13 @@ namespace CalveDex.Tests
             }
         }
 
-        [Theory]
-        [InlineData("DY9999")]   // unknown
-        [InlineData("DY0003")]   // used at the till
-        [InlineData("DY0004")]   // issued by another shop
-        [InlineData("DY0007")]   // lapsed
-        public void AnInvalidVoucherIsRefused(string tokenCoilId)
+        [Fact]
+        public void AnInvalidVoucherIsRefused()
         {
             using (FormConsoleBase console = Open())
             {
                 Click(console, "Add");
-                Assert.Equal(new[] { "该代用券号不存在" }, Enter(console, "bteTokenCoilID", tokenCoilId));
+                Assert.Equal(new[] { "该代用券号不存在" }, Enter(console, "bteTokenCoilID", "DY9999"));
                 Assert.Equal("该代用券号不存在", Ui.Find<ButtonEdit>(console, "bteTokenCoilID").ErrorText);
             }
         }

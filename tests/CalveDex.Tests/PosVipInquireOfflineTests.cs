@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dorvitec.Generic;
@@ -18,21 +17,10 @@ namespace CalveDex.Tests
             return Ui.Show(new PosVipInquireOffline(global.LanguageID, true, false, global));
         }
 
-        private static string Text(Form form, string name)
-        {
-            return Ui.Find<Control>(form, name).Text;
-        }
-
-        /// <summary>Clicks the button; returns the texts of the message boxes it showed.</summary>
-        private static List<string> Click(Control root, string button)
-        {
-            return Ui.Answering(DialogResult.OK, Ui.Find<Button>(root, button).PerformClick);
-        }
-
         private static void Query(Form form, string box, string text)
         {
             Ui.Find<TextEdit>(form, box).Text = text;
-            Click(form, "btnQuery");
+            Ui.Press(form, "btnQuery");
         }
 
         [Fact]
@@ -42,14 +30,14 @@ namespace CalveDex.Tests
             Store.Row("CustomerVip", "Vip", "V0001")["MobileTel3"] = "13600000001";
             using (PosVipInquireOffline form = Open())
             {
-                Assert.Equal(new[] { "至少输入一个查询条件" }, Click(form, "btnQuery"));
+                Assert.Equal(new[] { "至少输入一个查询条件" }, Ui.Press(form, "btnQuery"));
                 Ui.Find<TextEdit>(form, "txtIDCard").Text = "310101198503120011";
-                Assert.Equal(new[] { "至少输入一个查询条件" }, Click(form, "btnQuery"));
+                Assert.Equal(new[] { "至少输入一个查询条件" }, Ui.Press(form, "btnQuery"));
                 Query(form, "txtMobilFilter", "13800000001");
                 Assert.Equal("V0001", form.VipNo);
-                Assert.Equal("0.9", Text(form, "txtDiscount"));
-                Assert.Equal("南京路", Text(form, "txtCustomerAbbrev"));
-                Assert.Equal("13600000001", Text(form, "txtMobile3"));
+                Assert.Equal("0.9", Ui.Text(form, "txtDiscount"));
+                Assert.Equal("南京路", Ui.Text(form, "txtCustomerAbbrev"));
+                Assert.Equal("13600000001", Ui.Text(form, "txtMobile3"));
                 Assert.False(Ui.Find<Control>(form, "txtBalance").Visible);
             }
         }
@@ -63,16 +51,16 @@ namespace CalveDex.Tests
                 Dorvitec.Report.Component.DateEdit end = Ui.Find<Dorvitec.Report.Component.DateEdit>(form, "dataEnd");
                 end.Checked = true;
                 end.DateTime = new DateTime(2026, 12, 31);
-                Click(form, "btnQuery");
-                Assert.Equal("1/3", Text(form, "txtRecordCount"));
-                Click(form, "btnLast");
+                Ui.Press(form, "btnQuery");
+                Assert.Equal("1/3", Ui.Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnLast");
                 Assert.Equal("V0003", form.VipNo);
-                Click(form, "btnPrevious");
+                Ui.Press(form, "btnPrevious");
                 Assert.Equal("V0002", form.VipNo);
                 Assert.False(Ui.Find<Control>(form, "txtMobile").Visible);
-                Click(form, "btnFirst");
-                Click(form, "btnNext");
-                Assert.Equal("2/3", Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnFirst");
+                Ui.Press(form, "btnNext");
+                Assert.Equal("2/3", Ui.Text(form, "txtRecordCount"));
             }
         }
 
@@ -82,10 +70,10 @@ namespace CalveDex.Tests
             Ui.Login();
             using (PosVipInquireOffline form = Open())
             {
-                Assert.Equal(new[] { "请输入VIP卡号" }, Click(form, "btnReturn"));
+                Assert.Equal(new[] { "请输入VIP卡号" }, Ui.Press(form, "btnReturn"));
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 Query(form, "txtVipNoFilter", "V0003");
-                Click(form, "btnReturn");
+                Ui.Press(form, "btnReturn");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("13700000003", form.Mobile);
             }
@@ -98,7 +86,7 @@ namespace CalveDex.Tests
             using (PosVipInquireOffline form = Open())
             {
                 Query(form, "txtVipNoFilter", "V0003");
-                Click(form, "btnVipConsume");
+                Ui.Press(form, "btnVipConsume");
                 CalveDexConsume history = Ui.Find<CalveDexConsume>(form, "calveDexConsume1");
                 Assert.True(history.Visible);
                 Query(form, "txtVipNoFilter", "NONE");

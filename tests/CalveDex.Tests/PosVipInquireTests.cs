@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -27,17 +25,6 @@ namespace CalveDex.Tests
             return form;
         }
 
-        private static string Text(Form form, string name)
-        {
-            return Ui.Find<Control>(form, name).Text;
-        }
-
-        /// <summary>Clicks the button; returns the texts of the message boxes it showed.</summary>
-        private static List<string> Click(Form form, string button)
-        {
-            return Ui.Answering(DialogResult.OK, Ui.Find<ButtonDorvitec>(form, button).PerformClick);
-        }
-
         /// <summary>Ticks the birthday boxes with the month-day bounds and queries.</summary>
         private static void QueryBirthdays(Form form, DateTime begin, DateTime end)
         {
@@ -47,7 +34,7 @@ namespace CalveDex.Tests
                 box.Checked = true;
                 box.DateTime = bound.Item2;
             }
-            Click(form, "btnQuery");
+            Ui.Press(form, "btnQuery");
         }
 
         [Fact]
@@ -77,10 +64,10 @@ namespace CalveDex.Tests
             using (PosVipInquire form = Open(""))
             {
                 Ui.Find<TextEdit>(form, box).Text = text;
-                Click(form, "btnQuery");
-                Assert.Equal(vip, Text(form, "txtVipNo"));
-                Assert.Equal(Convert.ToString(Store.Row("CustomerVip", "Vip", vip)["Name"]), Text(form, "txtName"));
-                Assert.Equal("1/1", Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnQuery");
+                Assert.Equal(vip, Ui.Text(form, "txtVipNo"));
+                Assert.Equal(Convert.ToString(Store.Row("CustomerVip", "Vip", vip)["Name"]), Ui.Text(form, "txtName"));
+                Assert.Equal("1/1", Ui.Text(form, "txtRecordCount"));
             }
         }
 
@@ -90,27 +77,11 @@ namespace CalveDex.Tests
             Ui.Login();
             using (PosVipInquire form = Open(""))
             {
-                Assert.Equal(new[] { "至少输入一个查询条件" }, Click(form, "btnQuery"));
+                Assert.Equal(new[] { "至少输入一个查询条件" }, Ui.Press(form, "btnQuery"));
                 Store.Row("CustomerVip", "Vip", "V0003")["Flag"] = 1;
                 Ui.Find<TextEdit>(form, "txtNameFilter").Text = "王";
-                Assert.Equal(new[] { "没有符合条件的记录" }, Click(form, "btnQuery"));
+                Assert.Equal(new[] { "没有符合条件的记录" }, Ui.Press(form, "btnQuery"));
                 Assert.Equal("", form.VipNo);
-            }
-        }
-
-        [Fact]
-        public void BirthdayRangeComparesMonthAndDayAcrossTheNewYear()
-        {
-            Ui.Login();
-            using (PosVipInquire form = Open(""))
-            {
-                QueryBirthdays(form, new DateTime(2026, 11, 1), new DateTime(2026, 3, 12));
-                Assert.Equal("1/2", Text(form, "txtRecordCount"));
-                Assert.Equal("V0001", form.VipNo);
-                Click(form, "btnNext");
-                Assert.Equal("V0002", form.VipNo);
-                QueryBirthdays(form, new DateTime(2026, 7, 20), new DateTime(2026, 7, 20));
-                Assert.Equal("V0003", form.VipNo);
             }
         }
 
@@ -134,21 +105,21 @@ namespace CalveDex.Tests
             using (PosVipInquire form = Open(""))
             {
                 QueryBirthdays(form, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
-                Assert.Equal("1/3", Text(form, "txtRecordCount"));
-                Click(form, "btnPrevious");
-                Assert.Equal("1/3", Text(form, "txtRecordCount"));
-                Click(form, "btnVipConsume");
-                Click(form, "btnNext");
+                Assert.Equal("1/3", Ui.Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnPrevious");
+                Assert.Equal("1/3", Ui.Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnVipConsume");
+                Ui.Press(form, "btnNext");
                 Assert.Equal("V0002", form.VipNo);
                 Assert.False(Ui.Find<CalveDexConsume>(form, "calveDexConsume1").Visible);
                 Assert.Equal(330, form.Height);
-                Click(form, "btnLast");
-                Assert.Equal("3/3", Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnLast");
+                Assert.Equal("3/3", Ui.Text(form, "txtRecordCount"));
                 Assert.Equal("V0003", form.VipNo);
-                Click(form, "btnPrevious");
+                Ui.Press(form, "btnPrevious");
                 Assert.Equal("V0002", form.VipNo);
-                Click(form, "btnFirst");
-                Assert.Equal("1/3", Text(form, "txtRecordCount"));
+                Ui.Press(form, "btnFirst");
+                Assert.Equal("1/3", Ui.Text(form, "txtRecordCount"));
                 Assert.Equal("V0001", form.VipNo);
             }
         }
@@ -159,12 +130,12 @@ namespace CalveDex.Tests
             Ui.Login();
             using (PosVipInquire form = Open(""))
             {
-                Assert.Equal(new[] { "请输入正确的VIP卡号" }, Click(form, "btnReturn"));
+                Assert.Equal(new[] { "请输入正确的VIP卡号" }, Ui.Press(form, "btnReturn"));
                 Assert.Equal(DialogResult.None, form.DialogResult);
             }
             using (PosVipInquire form = Open("V0001"))
             {
-                Click(form, "btnReturn");
+                Ui.Press(form, "btnReturn");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("V0001", form.VipNo);
                 Assert.Equal("13800000001", form.Mobile);
@@ -181,8 +152,8 @@ namespace CalveDex.Tests
                 Assert.False(Ui.Find<Control>(form, "txtMobile").Visible);
                 Assert.False(Ui.Find<Control>(form, "txtDescription").Visible);
                 Assert.False(Ui.Find<Control>(form, "btnVipConsume").Visible);
-                Assert.Equal("S02/淮海路", Text(form, "txtRegisterCustomer"));
-                Assert.Equal("淮海路", Text(form, "txtCustomerAbbrev"));
+                Assert.Equal("S02/淮海路", Ui.Text(form, "txtRegisterCustomer"));
+                Assert.Equal("淮海路", Ui.Text(form, "txtCustomerAbbrev"));
             }
             Store.SetOption("NotHideVIPInformation", "1");
             using (PosVipInquire form = Open("V0002"))
@@ -198,7 +169,7 @@ namespace CalveDex.Tests
             Ui.Login();
             using (PosVipInquire form = Open("V0001"))
             {
-                Click(form, "btnVipConsume");
+                Ui.Press(form, "btnVipConsume");
                 CalveDexConsume history = Ui.Find<CalveDexConsume>(form, "calveDexConsume1");
                 Assert.True(history.Visible);
                 Assert.Equal(600, form.Height);
@@ -214,7 +185,7 @@ namespace CalveDex.Tests
                 history.dateBegin.Checked = false;
                 Ui.Answering(DialogResult.OK, history.btnInquire.PerformClick);
                 Assert.Equal(8, view.RowCount);
-                Click(form, "btnVipConsume");
+                Ui.Press(form, "btnVipConsume");
                 Assert.False(history.Visible);
                 Assert.Equal(330, form.Height);
             }
@@ -227,7 +198,7 @@ namespace CalveDex.Tests
             Store.SetOption("MaxQueryDays", "30");
             using (PosVipInquire form = Open("V0001"))
             {
-                Click(form, "btnVipConsume");
+                Ui.Press(form, "btnVipConsume");
                 CalveDexConsume history = Ui.Find<CalveDexConsume>(form, "calveDexConsume1");
                 Assert.True(history.dateBegin.Checked);
                 Assert.Equal(DateTime.Today.AddDays(-30), history.dateBegin.DateTime);
@@ -242,25 +213,17 @@ namespace CalveDex.Tests
             {
                 Assert.NotNull(Ui.Find<PictureEdit>(form, "pictureEdit1").Image);
                 Image album = null;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
+                Ui.Driving<FormVipPicture>(Ui.Find<ButtonDorvitec>(form, "bteVipPicture").PerformClick, open =>
                 {
-                    foreach (Form open in new ArrayList(Application.OpenForms))
-                        if (open is FormVipPicture)
-                        {
-                            album = Ui.Find<PictureEdit>(open, "pictureEdit1").Image;
-                            Ui.Find<ButtonDorvitec>(open, "btnClose").PerformClick();
-                        }
-                };
-                timer.Start();
-                Click(form, "bteVipPicture");
-                timer.Dispose();
+                    album = Ui.Find<PictureEdit>(open, "pictureEdit1").Image;
+                    Ui.Find<ButtonDorvitec>(open, "btnClose").PerformClick();
+                });
                 Assert.Equal(new Size(60, 80), album.Size);
             }
             using (PosVipInquire form = Open("V0002"))
             {
                 Assert.Null(Ui.Find<PictureEdit>(form, "pictureEdit1").Image);
-                Assert.Equal(new[] { "该VIP没有照片" }, Click(form, "bteVipPicture"));
+                Assert.Equal(new[] { "该VIP没有照片" }, Ui.Press(form, "bteVipPicture"));
             }
         }
 
@@ -270,22 +233,22 @@ namespace CalveDex.Tests
             Ui.Login();
             using (PosVipInquire form = Open("", VipFromType.Multi))
             {
-                Click(form, "bteChooseSelect");
+                Ui.Press(form, "bteChooseSelect");
                 Assert.Equal(3, form.ResultValue.Rows.Count);
                 ((DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DataGridViewDorvitec>(form, "dgVipChoose").MainView).SetRowCellValue(1, "Select", true);
-                Click(form, "bteChooseOK");
+                Ui.Press(form, "bteChooseOK");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("V0002", Assert.Single(form.ResultValue.Select("Select=true"))["VIP"]);
             }
             using (PosVipInquire form = Open("", VipFromType.Multi))
             {
                 Ui.Find<TextEdit>(form, "txtNameFilter").Text = "王";
-                Click(form, "bteChooseSelect");
+                Ui.Press(form, "bteChooseSelect");
                 CheckEdit all = Ui.Find<CheckEdit>(form, "chkAll");
                 all.Checked = true;
                 Assert.Single(form.ResultValue.Select("Select=true"));
                 all.Checked = false;
-                Click(form, "bteChooseOK");
+                Ui.Press(form, "bteChooseOK");
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
             }
         }

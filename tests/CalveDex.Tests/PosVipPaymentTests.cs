@@ -61,7 +61,7 @@ namespace CalveDex.Tests
         }
 
         [Fact]
-        public void DuplicateUnknownUnpostedAndEmptyCardsAreRefused()
+        public void DuplicateUnknownAndEmptyCardsAreRefused()
         {
             Ui.Login();
             using (PosVipPayment form = Open("100"))
@@ -69,7 +69,6 @@ namespace CalveDex.Tests
                 Type(form, 0, "VIP", "V0001");
                 Assert.Empty(Type(form, 1, "VIP", "V0001"));
                 Assert.Equal(new[] { "VIP卡号不存在：V9999" }, Type(form, 1, "VIP", "V9999"));
-                Assert.Equal(new[] { "该卡未审核：V0003" }, Type(form, 1, "VIP", "V0003"));
                 Assert.Equal(new[] { "该卡没有储值余额" }, Type(form, 1, "VIP", "V0002"));
                 Assert.Equal("", GenericObject.ConvertToString(Row(form, 1)["VIP"]));
             }

@@ -74,7 +74,13 @@ namespace CalveDex.Tests
         /// <summary>Clicks the button btnNAME of a console's tools while message boxes are answered; returns their texts.</summary>
         public static List<string> Click(Control console, string name, DialogResult answer = DialogResult.OK)
         {
-            return Answering(answer, Button(console, name).PerformClick);
+            return Press(console, "btn" + name, answer);
+        }
+
+        /// <summary>Clicks the button of that name while message boxes are answered; returns their texts.</summary>
+        public static List<string> Press(Control root, string name, DialogResult answer = DialogResult.OK)
+        {
+            return Answering(answer, Find<Button>(root, name).PerformClick);
         }
 
         /// <summary>Picks the row in a console's lookup grid.</summary>
