@@ -113,6 +113,7 @@ namespace CalveDex
             for (int i = oTable.Rows.Count - 1; i >= 0; i--)
             {
                 DataRow oRow = oTable.Rows[i];
+                if (oRow.RowState == DataRowState.Deleted) continue;
 
                 string vip_grade = Regent.Generic.GenericObject.ConvertToString( oRow["VipGrade"] );
 

@@ -73,7 +73,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A text box whose value is EditValue, announced by EditValueChanging and EditValueChanged.</summary>
     public class TextEdit : TextBox
     {
-        private readonly ErrorProvider _Error = new ErrorProvider();
+        private ErrorProvider _Error;
         private readonly EditorProperties _Properties;
         private object _EditValue = "";
         private string _LastText = "";
@@ -132,12 +132,14 @@ namespace DevExpress.XtraEditors
             InvalidValueExceptionEventArgs args = new InvalidValueExceptionEventArgs { ErrorText = "Invalid value" };
             if (InvalidValue != null) InvalidValue(this, args);
             e.Cancel = true;
+            if (_Error == null) _Error = new ErrorProvider();
             _Error.SetError(this, args.ErrorText);
         }
 
+        /// <summary>Clears a reason shown. The error mark is a control of the parent: none is made before a reason is set.</summary>
         protected override void OnValidated(EventArgs e)
         {
-            _Error.SetError(this, "");
+            if (_Error != null) _Error.SetError(this, "");
             base.OnValidated(e);
         }
     }
@@ -175,7 +177,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A text box with a button beside it; IsModified turns true when the user types.</summary>
+    /// <summary>A text box with a button beside it; IsModified turns true when the user types and false when the value is validated.</summary>
     public class ButtonEdit : TextEdit
     {
         private readonly Button _Button = new Button { Text = "...", Dock = DockStyle.Right, Width = 22, TabStop = false, Cursor = Cursors.Default };
@@ -194,6 +196,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyPress(e);
             IsModified = true;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            base.OnValidated(e);
+            IsModified = false;
         }
     }
 

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using Dorvitec.Common;
@@ -133,6 +134,7 @@ namespace Dorvitec.Windows
     /// <summary>
     /// The lookup grid: lists the records of its WorkType that have an id, from the store (kept in
     /// step with it); clicking a record sends "Display" with an ObjectEventArgs carrying the id.
+    /// After a Save it picks the record written.
     /// </summary>
     public class BvipLookupGridTools : Panel
     {
@@ -151,6 +153,7 @@ namespace Dorvitec.Windows
             AutoGenerateColumns = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false
         };
         private string _WorkType;
+        private object _SavedID;
 
         public BvipLookupGridTools(AreaWorkBase owner, string moduleId)
         {
@@ -159,9 +162,24 @@ namespace Dorvitec.Windows
             Controls.Add(_Grid);
             _Grid.CellClick += delegate(object sender, DataGridViewCellEventArgs e)
             {
-                if (e.RowIndex >= 0)
-                    _Owner.MainConsole.ButtonsClick(new ButtonDorvitec { ButtonName = "Display" }, new ObjectEventArgs(_Grid.Rows[e.RowIndex].Cells[0].Value));
+                if (e.RowIndex >= 0) Pick(_Grid.Rows[e.RowIndex]);
             };
+        }
+
+        private void Pick(DataGridViewRow row)
+        {
+            _Owner.MainConsole.ButtonsClick(new ButtonDorvitec { ButtonName = "Display" }, new ObjectEventArgs(row.Cells[0].Value));
+        }
+
+        /// <summary>After a Save: selects the record last written to the store and displays it, as a click does.</summary>
+        public void ShowSaved()
+        {
+            foreach (DataGridViewRow row in _Grid.Rows)
+                if (Equals(row.Cells[0].Value, _SavedID))
+                {
+                    _Grid.CurrentCell = row.Cells[0];
+                    Pick(row);
+                }
         }
 
         public string WorkType
@@ -175,6 +193,10 @@ namespace Dorvitec.Windows
                 for (int i = 1; i < list.Length; i++)
                     _Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = list[i], HeaderText = LanguageManager.GetLanguage(value, list[i]) });
                 _Grid.DataSource = new DataView(Store.Table(list[0])) { RowFilter = list[1] + " IS NOT NULL" };
+                Store.Table(list[0]).RowChanged += delegate(object sender, DataRowChangeEventArgs e)
+                {
+                    if (e.Action == DataRowAction.Add || e.Action == DataRowAction.Change) _SavedID = e.Row[list[1]];
+                };
             }
         }
     }
@@ -184,7 +206,8 @@ namespace Dorvitec.Windows
     /// area's ButtonsClick; the bar then moves between its states: nothing shown ("InitState"),
     /// a record shown ("NormalState", which the work area sets) and editing ("EditState").
     /// Add and Modify that succeed start editing, a successful Save ends it, and Reset and
-    /// Delete take effect when the work area sets IsReset.
+    /// Delete take effect when the work area sets IsReset. An error that a button raises is
+    /// shown, leaving the screen as it was.
     /// </summary>
     public class ButtonTools : FlowLayoutPanel
     {
@@ -222,13 +245,26 @@ namespace Dorvitec.Windows
         public void HandleButtonClick(string buttonName)
         {
             IsReset = false;
-            bool ok = _Owner.MainConsole.ButtonsClick((ButtonDorvitec)Controls["btn" + buttonName], buttonName == "Delete" ? new BillOperateEventArgs() : EventArgs.Empty);
+            bool ok;
+            try
+            {
+                ok = _Owner.MainConsole.ButtonsClick((ButtonDorvitec)Controls["btn" + buttonName], buttonName == "Delete" ? new BillOperateEventArgs() : EventArgs.Empty);
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (ok && (buttonName == "Add" || buttonName == "Modify"))
             {
                 _StateBeforeEdit = _State;
                 SetButtons("EditState");
             }
-            else if (ok && buttonName == "Save") SetButtons("NormalState");
+            else if (ok && buttonName == "Save")
+            {
+                SetButtons("NormalState");
+                foreach (BvipLookupGridTools lookup in _Owner.MainConsole.Controls.OfType<BvipLookupGridTools>()) lookup.ShowSaved();
+            }
             else if (IsReset && buttonName == "Reset") SetButtons(_StateBeforeEdit);
             else if (IsReset && buttonName == "Delete") SetButtons("InitState");
         }

@@ -28,33 +28,34 @@ namespace Regentsoft.Fgs.Agent
 
         /// <summary>
         /// Writes the first row of the set as the bill billId, unposted: over the stored bill when
-        /// isModify, as a new bill otherwise. False, writing nothing, for a posted or missing bill
+        /// isModify, as a new bill otherwise. Refused, writing nothing, for a posted or missing bill
         /// to change or a new bill whose id is taken.
         /// </summary>
         public static bool Save(DataSet ds, bool isModify, string billId, string userId)
         {
             DataRow row = Store.Row(Table, Key, billId);
-            if (isModify ? row == null || Generic.IsPosted(Table, Key, billId) : row != null) return false;
+            if (isModify) Store.Unposted(row, billId);
+            else if (row != null) throw new InvalidOperationException("单号已经存在：" + billId);
             Store.WriteBill(Table, row, ds.Tables[0].Rows[0]);
             return true;
         }
 
         public static bool DeleteByID(string id, string userId)
         {
-            DataRow row = Store.Row(Table, Key, id);
-            if (row == null || Generic.IsPosted(Table, Key, id)) return false;
-            row.Delete();
+            Store.Unposted(Store.Row(Table, Key, id), id).Delete();
             return true;
         }
 
-        /// <summary>Posts the bill: its points (TurnInIntegral) move from the card TurnOutCard to the card TurnInCard.</summary>
+        /// <summary>
+        /// Posts the bill: its points (TurnInIntegral) move from the card TurnOutCard to the card
+        /// TurnInCard. Refused, changing nothing, when the first card's usable points are fewer.
+        /// </summary>
         public static bool Post(string id, string userId)
         {
-            DataRow row = Store.Row(Table, Key, id);
-            DataRow from = row == null ? null : Store.Row("CustomerVip", "Vip", row["TurnOutCard"]);
-            DataRow to = row == null ? null : Store.Row("CustomerVip", "Vip", row["TurnInCard"]);
-            if (from == null || to == null || Generic.IsPosted(Table, Key, id)) return false;
+            DataRow row = Store.Unposted(Store.Row(Table, Key, id), id);
+            DataRow from = Store.Member(row["TurnOutCard"]), to = Store.Member(row["TurnInCard"]);
             decimal points = GenericObject.ConvertToDecimal(row["TurnInIntegral"]);
+            if (Regentsoft.Vip.Agent.CustomerVip.GetUsableIntegral((string)from["Vip"]) < points) throw new InvalidOperationException("转出卡积分余额不足：" + from["Vip"]);
             from["Integral"] = GenericObject.ConvertToDecimal(from["Integral"]) - points;
             to["Integral"] = GenericObject.ConvertToDecimal(to["Integral"]) + points;
             row["Posted"] = true;

@@ -109,11 +109,28 @@ namespace Dorvitec.Server
             return row;
         }
 
-        /// <summary>A copy of the given rows in a table of the source's schema, inside a new DataSet.</summary>
+        /// <summary>The stored bill to change; refused, with the reason, when it is missing or posted.</summary>
+        public static DataRow Unposted(DataRow bill, object id)
+        {
+            if (bill == null) throw new InvalidOperationException("单据不存在：" + id);
+            if (GenericObject.ConvertToBoolean(bill["Posted"])) throw new InvalidOperationException("单据已审核：" + id);
+            return bill;
+        }
+
+        /// <summary>The member of the card; refused, with the reason, for an unknown card.</summary>
+        public static DataRow Member(object vip)
+        {
+            DataRow member = Row("CustomerVip", "Vip", vip);
+            if (member == null) throw new InvalidOperationException("VIP卡号不存在：" + vip);
+            return member;
+        }
+
+        /// <summary>A copy of the given rows, unchanged, in a table of the source's schema, inside a new DataSet.</summary>
         public static DataSet Result(DataTable schema, System.Collections.Generic.IEnumerable<DataRow> rows)
         {
             DataTable table = schema.Clone();
             foreach (DataRow row in rows) table.ImportRow(row);
+            table.AcceptChanges();
             DataSet ds = new DataSet();
             ds.Tables.Add(table);
             return ds;

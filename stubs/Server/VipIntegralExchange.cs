@@ -111,40 +111,40 @@ namespace Torvoza.Fgs.Agent
 
         /// <summary>
         /// Writes the first row of the set as the voucher's bill, unposted, in the voucher's shop:
-        /// over the stored bill when isEdit, as a new bill otherwise. False, writing nothing, for a
-        /// posted or missing bill to change, a new bill of a voucher already exchanged or unknown.
+        /// over the stored bill when isEdit, as a new bill otherwise. Refused, writing nothing, for
+        /// a posted or missing bill to change, a new bill of a voucher already exchanged or unknown.
         /// </summary>
         public static bool Save(DataSet ds, bool isEdit, string userId)
         {
             DataRow source = ds.Tables[0].Rows[0];
             DataRow row = Bills(source[Key]).FirstOrDefault();
             DataRow coil = Store.Row("TokenCoil", "TokenCoilID", source[Key]);
-            if (coil == null || (isEdit ? row == null || GenericObject.ConvertToBoolean(row["Posted"]) : row != null)) return false;
+            if (coil == null) throw new InvalidOperationException("该代用券号不存在：" + source[Key]);
+            if (isEdit) Store.Unposted(row, source[Key]);
+            else if (row != null) throw new InvalidOperationException("该记录已经存在：" + source[Key]);
             Store.WriteBill(Table, row, source)["Customer_ID"] = coil["SendCardCust"];
             return true;
         }
 
         public static bool DeleteByTokenCoilID(string tokenCoilId, string userId)
         {
-            DataRow row = Bills(tokenCoilId).FirstOrDefault();
-            if (row == null || GenericObject.ConvertToBoolean(row["Posted"])) return false;
-            row.Delete();
+            Store.Unposted(Bills(tokenCoilId).FirstOrDefault(), tokenCoilId).Delete();
             return true;
         }
 
         /// <summary>
         /// Posts the bill: its points (Amount) come off the member's (Integral) and the voucher is
-        /// used (IsChecked). False, changing nothing, when the voucher is no longer valid in the
+        /// used (IsChecked). Refused, changing nothing, when the voucher is no longer valid in the
         /// bill's shop or the member's usable points are fewer.
         /// </summary>
         public static bool Post(string tokenCoilId, string userId)
         {
-            DataRow row = Bills(tokenCoilId).FirstOrDefault();
-            DataRow member = row == null ? null : Store.Row("CustomerVip", "Vip", row["Vip"]);
-            if (member == null || GenericObject.ConvertToBoolean(row["Posted"])
-                || new WebServiceDorvitecGeneric().GetValidTokenCoil((string)row["Customer_ID"], tokenCoilId) == null) return false;
+            DataRow row = Store.Unposted(Bills(tokenCoilId).FirstOrDefault(), tokenCoilId);
+            DataRow member = Store.Member(row["Vip"]);
+            if (new WebServiceDorvitecGeneric().GetValidTokenCoil((string)row["Customer_ID"], tokenCoilId) == null)
+                throw new InvalidOperationException("代用券无效（已使用、作废或过期）：" + tokenCoilId);
             decimal points = GenericObject.ConvertToDecimal(row["Amount"]);
-            if (Regentsoft.Vip.Agent.CustomerVip.GetUsableIntegral((string)member["Vip"]) < points) return false;
+            if (Regentsoft.Vip.Agent.CustomerVip.GetUsableIntegral((string)member["Vip"]) < points) throw new InvalidOperationException("会员可用积分不足：" + member["Vip"]);
             member["Integral"] = GenericObject.ConvertToDecimal(member["Integral"]) - points;
             Store.Row("TokenCoil", "TokenCoilID", tokenCoilId)["IsChecked"] = true;
             row["Posted"] = true;

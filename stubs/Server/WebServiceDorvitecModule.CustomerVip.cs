@@ -114,7 +114,8 @@ namespace Dorvitec.Generic
 
         /// <summary>
         /// Inserts (Add; the store numbers the card when autoNumber), updates (Modify: all but the
-        /// password) or deletes (Delete: by VipId) the member. Returns its card number.
+        /// password) or deletes (Delete: by VipId) the member. Returns its card number. A member
+        /// added without a password gets the default one, 888888 (see CalveDex Utility.CreateMd5Password).
         /// </summary>
         public string SaveCustomerVip2(CustomerVip vip, bool autoNumber)
         {
@@ -144,6 +145,7 @@ namespace Dorvitec.Generic
                     row[ColumnOf(field)] = value == null || value.Equals(DateTime.MinValue) ? DBNull.Value : value;
                 }
                 row["Vip"] = vipId;
+                if (insert && string.IsNullOrEmpty(vip.Passwords)) row["Passwords"] = GenericObject.ToMd5(vipId.Trim() + "888888", 32);
                 row.EndEdit();
             }
             catch (ArgumentException e)

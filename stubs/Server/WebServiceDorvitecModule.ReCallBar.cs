@@ -38,6 +38,7 @@ namespace Dorvitec.Generic
                 else if (row.RowState == DataRowState.Deleted) Store.Row("ReCallBar", "CallID", row["CallID", DataRowVersion.Original]).Delete();
                 else Store.Row("ReCallBar", "CallID", row["CallID"]).ItemArray = row.ItemArray;
             }
+            calls.AcceptChanges();
             Done(0);
         }
     }

@@ -41,6 +41,7 @@ namespace Torvoza.Fgs.Agent
             grades.Clear();
             foreach (DataRow row in ds.Tables[0].Rows)
                 if (row.RowState != DataRowState.Deleted) grades.ImportRow(row);
+            grades.AcceptChanges();
         }
     }
 }

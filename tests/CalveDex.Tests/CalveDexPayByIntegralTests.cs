@@ -19,7 +19,7 @@ namespace CalveDex.Tests
                 panel.Controls.Add(exchanges);
                 Ui.Show(panel);
                 exchanges.dateBegin.DateTime = new DateTime(2026, 1, 1);
-                exchanges.dateEnd.DateTime = new DateTime(2026, 12, 31, 23, 59, 59);
+                exchanges.dateEnd.DateTime = new DateTime(2026, 11, 2);
                 SimpleButton inquire = Ui.Find<SimpleButton>(exchanges, "btnInquire");
                 inquire.PerformClick();
                 DevExpress.XtraGrid.Views.Grid.GridView view = Ui.Find<Regent.Report.Component.GridControlEx>(exchanges, "dgDetail").GridView;

@@ -187,6 +187,19 @@ namespace CalveDex.Tests
         }
 
         [Fact]
+        public void APostBeyondTheSourceCardsPointsIsRefusedWithTheReason()
+        {
+            using (FormConsoleBase console = Open())
+            {
+                Store.Row("CustomerVip", "Vip", "V0001")["Integral"] = 50m;
+                Pick(console, 1);
+                Assert.Equal(new[] { "确定要审核吗？", "转出卡积分余额不足：V0001" }, Click(console, "Post", DialogResult.Yes));
+                Assert.Equal(false, Store.Row("IntegralTurnCard", "IntegralTurnCardID", "JZ000002")["Posted"]);
+                Assert.Equal("未审核", Text(console, "txtIsPostedTag"));
+            }
+        }
+
+        [Fact]
         public void APostedBillCanNoLongerBeChangedOrDeleted()
         {
             using (FormConsoleBase console = Open())

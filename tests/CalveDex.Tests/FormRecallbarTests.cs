@@ -78,6 +78,19 @@ namespace CalveDex.Tests
         }
 
         [Fact]
+        public void TheFilterPanelKeepsItsLayoutWhenFilledIn()
+        {
+            using (FormRecallbar form = Open())
+            {
+                Control grade = Ui.Find<Control>(form, "cboVipGrade");
+                int left = grade.Left;
+                Ui.Enter(form, "txtFilterVip", "V0001");
+                Ui.Find<SimpleButton>(form, "btnFind").PerformClick();
+                Assert.Equal(left, grade.Left);
+            }
+        }
+
+        [Fact]
         public void TheDateRangeAndPostedNarrowTheMembers()
         {
             using (FormRecallbar form = Open())
@@ -130,6 +143,10 @@ namespace CalveDex.Tests
                 Assert.Equal(new[] { "生日问候", "电话回访" }, StoredCalls("V0001"));
                 Assert.Equal("R000003", View(form, "dgMain").GetRowCellValue(1, "CallID"));
                 Assert.True(Item(form, "Edit").Enabled);
+                Item(form, "Edit").PerformClick();
+                View(form, "dgMain").SetRowCellValue(0, "CallText", "生日祝福");
+                Ui.Answering(DialogResult.OK, Item(form, "Save").PerformClick);
+                Assert.Equal(new[] { "生日祝福", "电话回访" }, StoredCalls("V0001"));
             }
         }
 

@@ -129,6 +129,21 @@ namespace CalveDex.Tests
         }
 
         [Fact]
+        public void AfterASaveDeleteWorksOnTheSavedMember()
+        {
+            using (FormConsoleBase console = OpenFresh())
+            {
+                Pick(console, 1);
+                Click(console, "Add");
+                Fill(console, "V8888", "13600000008");
+                Click(console, "Save");
+                Click(console, "Delete", DialogResult.Yes);
+                Assert.Null(Store.Row("CustomerVip", "Vip", "V8888"));
+                Assert.NotNull(Store.Row("CustomerVip", "Vip", "V0002"));
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheMemberOnlyWhenConfirmed()
         {
             using (FormConsoleBase console = OpenFresh())

@@ -70,6 +70,8 @@ namespace CalveDex.Tests
                 Assert.Equal(3, view.RowCount);
                 Ui.Answering(DialogResult.Yes, () => Key(form, Keys.Delete));
                 Assert.Equal(2, view.RowCount);
+                Assert.Equal(new[] { "保存成功" }, Ui.Answering(DialogResult.OK, Ui.Find<ButtonRegent>(form, "btnOK").PerformClick));
+                Assert.Equal(new[] { "银卡", "金卡" }, StoredGrades());
             }
         }
 
@@ -87,6 +89,8 @@ namespace CalveDex.Tests
                 Assert.Equal(new[] { "保存成功" }, Ui.Answering(DialogResult.OK, Ui.Find<ButtonRegent>(form, "btnOK").PerformClick));
                 Assert.Equal(new[] { "普通卡", "银卡", "金卡", "钻石卡" }, StoredGrades());
             }
+            using (FormVipGrad again = Ui.Show(new FormVipGrad()))
+                Assert.Empty(Ui.Answering(DialogResult.No, Ui.Find<ButtonRegent>(again, "btnCancel").PerformClick));
         }
 
         [Fact]

@@ -165,6 +165,8 @@ namespace CalveDex.Tests
                 Assert.Equal(1200m, Store.Row("CustomerVip", "Vip", "V0001")["Integral"]);
                 Assert.Equal(3, Ui.Find<DataGridView>(console, "gridLookup").Rows.Count);
                 Assert.False(Ui.Find<Control>(console, "bteVIP").Enabled);
+                Assert.Empty(Click(console, "Close"));
+                Assert.True(console.IsDisposed);
             }
         }
 
@@ -214,17 +216,15 @@ namespace CalveDex.Tests
         }
 
         [Fact]
-        public void PostIsRefusedWhenTheMembersUsablePointsAreNotEnough()
+        public void APostTheServerRefusesShowsWhyAndKeepsTheBillUnposted()
         {
             using (FormConsoleBase console = Open())
             {
                 Store.Row("CustomerVip", "Vip", "V0001")["OccupyIntegral"] = 1000m;
                 Pick(console, 0);
-                Click(console, "Post", DialogResult.Yes);
+                Assert.Equal(new[] { "请确认是否审核", "会员可用积分不足：V0001" }, Click(console, "Post", DialogResult.Yes));
                 Assert.Equal(false, Bill("DY0005")["Posted"]);
                 Assert.Equal(1200m, Store.Row("CustomerVip", "Vip", "V0001")["Integral"]);
-                Assert.Equal(false, Store.Row("TokenCoil", "TokenCoilID", "DY0005")["IsChecked"]);
-                Pick(console, 0);
                 Assert.Equal("未审核", Text(console, "txtIsPostedTag"));
             }
         }

@@ -51,6 +51,7 @@ namespace CalveDex.Tests
                 Assert.Equal("金卡", row["VipGrade"]);
                 Assert.Equal("S01", row["Customer_ID"]);
                 Assert.Equal(new DateTime(1990, 5, 6), row["BirthDate"]);
+                Assert.Equal(GenericObject.ToMd5("C1001888888", 32), row["Passwords"]);
                 Assert.Equal(new DateTime(2999, DateTime.Today.Month, Math.Min(DateTime.Today.Day, DateTime.DaysInMonth(2999, DateTime.Today.Month))), row["ExpireDate"]);
                 Assert.Equal("13600000008", Store.Row("SmsMessage", "Vip", "C1001")["MobileTel"]);
             }

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dorvitec.Generic;
@@ -175,10 +176,11 @@ namespace CalveDex.Tests
                 Assert.Equal(600, form.Height);
                 Assert.Equal("V0001", history.txtVipID.Text);
                 history.dateBegin.DateTime = new DateTime(2026, 1, 1);
-                history.dateEnd.DateTime = new DateTime(2026, 12, 31, 23, 59, 59);
+                history.dateEnd.DateTime = new DateTime(2026, 11, 18);
                 Ui.Answering(DialogResult.OK, history.btnInquire.PerformClick);
                 DevExpress.XtraGrid.Views.Grid.GridView view = Ui.Find<GridControlEx>(history, "dgDetail").GridView;
                 Assert.Equal(3, view.RowCount);
+                Assert.Equal(14, view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Count(c => c.Visible));
                 Assert.Equal(750.3m, view.Columns["DiscountAmount"].SummaryItem.SummaryValue);
                 Assert.Equal(4m, view.Columns["Quantity"].SummaryItem.SummaryValue);
                 Assert.False(view.Columns["DpPrice"].Visible);
@@ -189,6 +191,15 @@ namespace CalveDex.Tests
                 Assert.False(history.Visible);
                 Assert.Equal(330, form.Height);
             }
+        }
+
+        [Fact]
+        public void ThePointsShownFollowAPostedExchange()
+        {
+            Ui.Login();
+            Torvoza.Fgs.Agent.VipIntegralExchange.Post("DY0005", "U01");
+            using (PosVipInquire form = Open("V0001"))
+                Assert.Equal("900", Ui.Text(form, "txtVipIntegral"));
         }
 
         [Fact]
