@@ -167,6 +167,7 @@ namespace CalveDex
 
         private void SetSummaryItem()
         {
+            dgDetail.GridView.GroupSummary.Clear();
             foreach (GridColumn gridColumn in dgDetail.GridView.Columns)
             {
                 if (gridColumn.ColumnType.Name.ToString().ToLower() == "decimal")

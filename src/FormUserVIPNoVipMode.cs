@@ -491,6 +491,7 @@ namespace CalveDex
             myCustomerVip.VipName = txtName.Text.Trim();
             myCustomerVip.EngName = txtEngName.Text.Trim();
             myCustomerVip.BeginDate = Convert.ToDateTime(txtBegainDate.Text);   
+            if (txtDiscount.Text == "") txtDiscount.Text = "1";
             myCustomerVip.Discount = Convert.ToDecimal(txtDiscount.Text);
 			  myCustomerVip.CustomerId = comCustomerID.Text.Split(' ')[0];
             myCustomerVip.ExpireDate = Convert.ToDateTime(dateExpireDate.Text);

@@ -101,7 +101,7 @@ namespace CalveDex
         {
             DateTime dateTime = _DorvitecGeneric.GetServerDate().Date;
             CustomerVip customerVip = new CustomerVip();
-            customerVip.VipId = this.txtVip.Text;
+            customerVip.VipId = this.txtVip.Text.Trim();
             customerVip.VipName = this.txtName.Text.Trim();
             customerVip.BirthDate = this.dateBirthDate.DateTime;
             customerVip.Sex = this.comSex.Text;

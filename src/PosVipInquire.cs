@@ -425,13 +425,17 @@ namespace CalveDex
                     int Width = 0;
                     int Height = 0;
                     GetZoomWidthAndHeight(img, ref Width, ref Height);
-                    // A thumbnail of the computed size is shown in place of the raw bound image.
+                    // A thumbnail of the computed size is shown in place of the raw bound image; the
+                    // decoded photo and the thumbnail shown before are released.
                     Image img2 = img.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
+                    img.Dispose();
+                    if (this.pictureEdit1.Image != null) this.pictureEdit1.Image.Dispose();
                     this.pictureEdit1.Image = img2;
                 }
             }
             else
             {
+                if (this.pictureEdit1.Image != null) this.pictureEdit1.Image.Dispose();
                 this.pictureEdit1.Image = null;
             }
         }
@@ -919,6 +923,12 @@ namespace CalveDex
                 Dorvitec.Common.Utility.AddFilter("idcard", this.txtIDCard.Text.Trim(), dsFilter.Tables[0]);
             }
 
+            //E-mail
+            if (this.txtEmaiFilter.Text.Trim() != "")
+            {
+                Dorvitec.Common.Utility.AddFilter("Email", this.txtEmaiFilter.Text.Trim(), dsFilter.Tables[0]);
+            }
+
             //date
             if (this.dataBegin.Checked == true)
             {
@@ -1112,6 +1122,7 @@ namespace CalveDex
             string vipNo = this.txtVipNo.Text.Trim();
             FormVipPicture fvp = new FormVipPicture(this._GlobalDorvitec, vipNo);
             fvp.ShowDialog();
+            fvp.Dispose();
         }
 
         /// <summary>

@@ -180,11 +180,15 @@ namespace CalveDex
                     int h = 0;
                     GetZoomWidthAndHeight(img, ref w, ref h);
                     System.Drawing.Image thumb = img.GetThumbnailImage(w, h, null, System.IntPtr.Zero);
+                    // The decoded photo and the thumbnail shown before are released.
+                    img.Dispose();
+                    if (this.pictureEdit1.Image != null) this.pictureEdit1.Image.Dispose();
                     this.pictureEdit1.Image = thumb;
                 }
             }
             else
             {
+                if (this.pictureEdit1.Image != null) this.pictureEdit1.Image.Dispose();
                 this.pictureEdit1.Image = null;
             }
         }
@@ -229,7 +233,7 @@ namespace CalveDex
         {
             // At least one condition must be given, or a birthday bound must be checked, so a bare
             // query does not list every member.
-            if (this.txtVipNoFilter.Text == "" && this.txtNameFilter.Text == "" && this.txtMobilFilter.Text == "" && this.txtMobilFilter2.Text == "" && this.txtMobilFilter3.Text == "" && this.txtTelFilter.Text == "" && !this.dataBegin.Checked && !this.dataEnd.Checked)
+            if (this.txtVipNoFilter.Text == "" && this.txtNameFilter.Text == "" && this.txtMobilFilter.Text == "" && this.txtMobilFilter2.Text == "" && this.txtMobilFilter3.Text == "" && this.txtTelFilter.Text == "" && this.txtIDCard.Text == "" && !this.dataBegin.Checked && !this.dataEnd.Checked)
             {
                 Dorvitec.Common.Utility.ShowMessage(this.GetCaption("OneCondition"), this.Text);
                 return;
@@ -615,7 +619,7 @@ namespace CalveDex
 
             try
             {
-                ds = null;
+                ds = new Dorvitec.LocalBusiness.CustomerVip().GetVipInfo(result.Tables[0]).DataSet;
                 DataTable dtVipInfo = ds.Tables[0];
                 // A boolean "Select" column is inserted as the first column to hold the grid
                 // checkboxes. Every row starts at false so that the "Select=true" filter never

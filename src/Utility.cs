@@ -57,7 +57,7 @@ namespace CalveDex
             DataTable dataSource)
         {
             riCbo.Items.Clear();
-            object[] items = new string[dataSource.Rows.Count];
+            object[] items = new object[dataSource.Rows.Count];
             for (int i = 0; i < items.Length; i++)
             {
                 items[i] = dataSource.Rows[i][0];

@@ -102,9 +102,12 @@ namespace VipHost
                         break;
                     case "PosVipInquireOffline":
                         PosVipInquireOffline offline = new PosVipInquireOffline(global.LanguageID, true, false, global);
+                        if (arg == "Online") offline.VipFromType = VipFromType.InquireOnline;
                         Console.WriteLine("DialogResult=" + offline.ShowDialog());
                         Console.WriteLine("VipNo=" + offline.VipNo);
                         Console.WriteLine("Mobile=" + offline.Mobile);
+                        if (offline.ResultValue != null)
+                            Console.WriteLine("ResultValue=" + string.Join(",", offline.ResultValue.Select("Select=true").Select(r => r["VIP"])));
                         break;
                     case "CalveDexPayByIntegral":
                         CalveDexPayByIntegral exchanges = new CalveDexPayByIntegral { Dock = DockStyle.Fill, UserNo = global.UserID, Vip = arg };

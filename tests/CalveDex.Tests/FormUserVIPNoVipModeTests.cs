@@ -125,6 +125,10 @@ namespace CalveDex.Tests
                 Assert.Equal("021-5550202", row["Tel"]);
                 Assert.Equal("own", row["Passwords"]);
                 Assert.Equal(0.95m, row["Discount"]);
+                Click(console, "Modify");
+                Box(console, "txtDiscount").Text = "";
+                Assert.Equal(new[] { "保存成功" }, Click(console, "Save"));
+                Assert.Equal(1m, row["Discount"]);
             }
         }
 

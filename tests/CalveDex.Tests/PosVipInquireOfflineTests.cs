@@ -11,10 +11,10 @@ namespace CalveDex.Tests
     public class PosVipInquireOfflineTests
     {
         /// <summary>The offline lookup as VipHost opens it, for the logged-in user.</summary>
-        private static PosVipInquireOffline Open()
+        private static PosVipInquireOffline Open(VipFromType type = VipFromType.Offline)
         {
             GlobalDorvitec global = GlobalDorvitec.GlobalDorvitecObject;
-            return Ui.Show(new PosVipInquireOffline(global.LanguageID, true, false, global));
+            return Ui.Show(new PosVipInquireOffline(global.LanguageID, true, false, global) { VipFromType = type });
         }
 
         private static void Query(Form form, string box, string text)
@@ -24,15 +24,17 @@ namespace CalveDex.Tests
         }
 
         [Fact]
-        public void QueryNeedsAConditionBesidesTheIDCard()
+        public void QueryNeedsACondition()
         {
             Ui.Login();
             Store.Row("CustomerVip", "Vip", "V0001")["MobileTel3"] = "13600000001";
             using (PosVipInquireOffline form = Open())
             {
                 Assert.Equal(new[] { "至少输入一个查询条件" }, Ui.Press(form, "btnQuery"));
-                Ui.Find<TextEdit>(form, "txtIDCard").Text = "310101198503120011";
-                Assert.Equal(new[] { "至少输入一个查询条件" }, Ui.Press(form, "btnQuery"));
+                Ui.Find<TextEdit>(form, "txtIDCard").Text = "310101199011020022";
+                Assert.Empty(Ui.Press(form, "btnQuery"));
+                Assert.Equal("V0002", form.VipNo);
+                Ui.Find<TextEdit>(form, "txtIDCard").Text = "";
                 Query(form, "txtMobilFilter", "13800000001");
                 Assert.Equal("V0001", form.VipNo);
                 Assert.Equal("0.9", Ui.Text(form, "txtDiscount"));
@@ -61,6 +63,19 @@ namespace CalveDex.Tests
                 Ui.Press(form, "btnFirst");
                 Ui.Press(form, "btnNext");
                 Assert.Equal("2/3", Ui.Text(form, "txtRecordCount"));
+            }
+        }
+
+        [Fact]
+        public void TickListQueryListsTheMatchesInOnlineInquireMode()
+        {
+            Ui.Login();
+            using (PosVipInquireOffline form = Open(VipFromType.InquireOnline))
+            {
+                Ui.Find<TextEdit>(form, "txtNameFilter").Text = "王";
+                Assert.Empty(Ui.Press(form, "bteChooseSelect"));
+                Assert.Equal("V0003", Assert.Single(form.ResultValue.Select())["VIP"]);
+                Assert.Equal("V0003", form.VipNo);
             }
         }
 

@@ -253,6 +253,10 @@ namespace CalveDex.Tests
             }
             using (PosVipInquire form = Open("", VipFromType.Multi))
             {
+                Ui.Find<TextEdit>(form, "txtEmaiFilter").Text = "lisi@example.com";
+                Ui.Press(form, "bteChooseSelect");
+                Assert.Equal("V0002", Assert.Single(form.ResultValue.Select())["VIP"]);
+                Ui.Find<TextEdit>(form, "txtEmaiFilter").Text = "";
                 Ui.Find<TextEdit>(form, "txtNameFilter").Text = "王";
                 Ui.Press(form, "bteChooseSelect");
                 CheckEdit all = Ui.Find<CheckEdit>(form, "chkAll");
