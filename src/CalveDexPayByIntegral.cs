@@ -123,11 +123,10 @@ namespace CalveDex
                 // emptiness.
                 DataSet ds = CustomerVip.GetVipIntegralExchangeRecord(txtVipID.Text, dtBeginTime, dtEndTime);
 
-                // The error check reads _RegentModule, which this method never passes to the query
-                // call.
-                if (_RegentModule.ReturnID < 0)
+                // A failed query raises an error, which the catch below shows; a query that gives no
+                // data set leaves the grid as it was.
+                if (ds == null)
                 {
-                    MessageBox.Show(_RegentModule.ReturnMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -140,6 +139,10 @@ namespace CalveDex
 
                 SetGridviewCaption();
                 SetSummaryItem();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -161,6 +164,7 @@ namespace CalveDex
 
          private void SetSummaryItem()
          {
+             dgDetail.GridView.GroupSummary.Clear();
              foreach (DevExpress.XtraGrid.Columns.GridColumn dcColumn in dgDetail.GridView.Columns)
              {
                  // Only decimal columns get a total footer and a per-group sum; the group sum

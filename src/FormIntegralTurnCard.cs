@@ -297,14 +297,15 @@ namespace CalveDex
                         ((ShopButtonTools)this[ToolsPosition.LeftMBar]).IsPosted = _IsPosted;
                         ((ShopButtonTools)this[ToolsPosition.LeftMBar]).SetButtons("NormalState");
                     }
-                    // The state returns to View even when the save fails, so a second Save after
-                    // fixing the input is not treated as Modify.
-                    _BillState = WsDorvitecModule.ObjectState.View;
+                    // The state returns to View only after a successful save; after a refused one the
+                    // bill stays in Add or Modify, so a second Save after fixing the input is saved
+                    // the same way.
+                    if (isClick) _BillState = WsDorvitecModule.ObjectState.View;
                     break;
                 case "Reset":
-                    _BillState = WsDorvitecModule.ObjectState.View;
                     if (MessageBox.Show(LanguageManager.GetLanguage("Common", "SureReset"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
+                        _BillState = WsDorvitecModule.ObjectState.View;
                         ((ShopButtonTools)this[ToolsPosition.LeftMBar]).IsReset = true;
                         // Reset reloads the stored bill by id, dropping unsaved edits.
                         DisplayData(txtIntegralTurnCardID.Text);
@@ -435,9 +436,8 @@ namespace CalveDex
 
             if (Dorvitec.Common.Utility.CheckBillDateOverNow(deDate.DateTime)) return false;
 
-            // The message only shows when the text is empty and the value is also zero or less; a
-            // typed zero has non-empty text and passes this check.
-            if (string.IsNullOrEmpty(txtTurnInIntegral.Text) && txtTurnInIntegral.Value <= 0)
+            // An empty box or a value of zero or less is refused.
+            if (string.IsNullOrEmpty(txtTurnInIntegral.Text) || txtTurnInIntegral.Value <= 0)
             {
                 XtraMessageBox.Show(GetCaption("TurnIntegral"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtTurnInIntegral.Focus();
@@ -460,9 +460,11 @@ namespace CalveDex
                         return false;
                     }
                     //Step3-若验证失败则返回false，不进行保存
-                    FormVerifyVip fvv = new FormVerifyVip(txtTurnOutCard.Text);
-                    // Only Cancel stops the save; any other dialog result lets it go on.
-                    if (fvv.ShowDialog() == DialogResult.Cancel) return false; 
+                    using (FormVerifyVip fvv = new FormVerifyVip(txtTurnOutCard.Text))
+                    {
+                        // Only Cancel stops the save; any other dialog result lets it go on.
+                        if (fvv.ShowDialog() == DialogResult.Cancel) return false; 
+                    }
                 }                    
             }
 

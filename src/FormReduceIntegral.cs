@@ -192,10 +192,12 @@ namespace CalveDex
             // leaves this form open.
             if (dorvitecGeneric.GetOptions("IntegralByPwd").Trim() == "1")
             {
-                Vip.FormVerifyVip frm = new Vip.FormVerifyVip(_Vip);
-                if (frm.ShowDialog() == DialogResult.Cancel)
+                using (Vip.FormVerifyVip frm = new Vip.FormVerifyVip(_Vip))
                 {
-                    return;
+                    if (frm.ShowDialog() == DialogResult.Cancel)
+                    {
+                        return;
+                    }
                 }
             }
 

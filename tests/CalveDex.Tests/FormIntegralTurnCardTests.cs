@@ -148,6 +148,9 @@ namespace CalveDex.Tests
                 Assert.True(Ui.Find<Control>(console, "txtTurnInIntegral").Enabled);
                 Assert.False(Ui.Find<Control>(console, "gridLookup").Parent.Enabled);
                 Enter(console, "txtTurnInIntegral", "150");
+                Ui.Find<Control>(console, "txtTurnOutCard").Text = "";
+                Assert.Equal(new[] { "请输入转出卡号" }, Click(console, "Save"));
+                Ui.Find<Control>(console, "txtTurnOutCard").Text = "V0001";
                 Assert.Equal(new[] { "保存成功" }, Click(console, "Save"));
                 Assert.Equal(150m, Store.Row("IntegralTurnCard", "IntegralTurnCardID", "JZ000002")["TurnInIntegral"]);
                 Assert.Equal(2, Store.Table("IntegralTurnCard").Rows.Count);
@@ -226,8 +229,12 @@ namespace CalveDex.Tests
                 Ui.Find<Control>(console, "txtRemark").Text = "改过";
                 Click(console, "Reset", DialogResult.No);
                 Assert.Equal("改过", Text(console, "txtRemark"));
+                Assert.Equal(new[] { "保存成功" }, Click(console, "Save"));
+                Assert.Equal("改过", Store.Row("IntegralTurnCard", "IntegralTurnCardID", "JZ000002")["Remark"]);
+                Click(console, "Modify");
+                Ui.Find<Control>(console, "txtRemark").Text = "再改";
                 Click(console, "Reset", DialogResult.Yes);
-                Assert.Equal("", Text(console, "txtRemark"));
+                Assert.Equal("改过", Text(console, "txtRemark"));
                 Assert.False(Ui.Find<Control>(console, "txtRemark").Enabled);
                 Assert.True(Button(console, "Modify").Enabled);
             }

@@ -269,6 +269,8 @@ namespace CalveDex.Tests
             using (FindTokenCoilList find = Ui.Show(new FindTokenCoilList(Ui.Login())))
             {
                 Assert.False(Ui.Find<DateEditDorvitec>(find, "deLapseDateTo").Enabled);
+                TableLayoutPanel dates = Ui.Find<TableLayoutPanel>(find, "tableLayoutPanel2");
+                Assert.Equal("失效日期", dates.GetControlFromPosition(0, dates.GetRow(Ui.Find<Control>(find, "deLapseDateTo"))).Text);
                 Assert.Equal(new[] { "DY0001", "DY0002" }, Query(find));
                 Assert.Equal(new[] { "代用券号", "生效日期", "失效日期", "发放店铺编号", "发放店铺简称", "面额", "备注" },
                     Rows(find).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
