@@ -70,8 +70,9 @@ namespace CalveDex
 
             ShowData("");
             // GridSetting runs after ShowData because it looks up columns by name, such as
-            // "CallID", and those columns come from the bound table.
-            GridSetting();
+            // "CallID", and those columns come from the bound table; none is bound when the load
+            // failed.
+            if (this._DsMain != null) GridSetting();
 
             // Edit starts disabled. The member list's DataSourceChanged handler enables it only
             // once a search returns at least one member.
@@ -106,6 +107,7 @@ namespace CalveDex
                     gvMain.OptionsBehavior.Editable =false ;
                     gvMain.OptionsCustomization.AllowSort = true;
                     btnFind.Enabled = true;
+                    devGridControl1.Enabled = true;
                     break;
 
                 case EditStatus.Add:
@@ -113,6 +115,9 @@ namespace CalveDex
                     gvMain.OptionsBehavior.Editable = true;
                     gvMain.OptionsCustomization.AllowSort = false;
                     btnFind.Enabled = false;
+                    // Another member cannot be picked while the records are edited, which would
+                    // reload the records and drop the edits.
+                    devGridControl1.Enabled = false;
                     break;
             }
             this._BarManager.SetBarItemStatus(currentEditStatus);
@@ -317,16 +322,17 @@ namespace CalveDex
                     sVip = ConvertService.ConvertToString(devGridView1.GetFocusedDataRow()[this.BILLID]);
                 }
             }
-            this.txtVip.Text = sVip;
-            this._DsMain = this.wsDorvitecModule.ReCallBarSelectByVip(sVip);
-            // A negative ReturnID means the load failed. The grid then keeps its previous data
-            // source and is not rebound to the new result.
+            DataSet ds = this.wsDorvitecModule.ReCallBarSelectByVip(sVip);
+            // A negative ReturnID means the load failed. The card number, _DsMain and the grid then
+            // keep the records shown before.
             if (this.wsDorvitecModule.ReturnID < 0)
             {
                 System.Windows.Forms.MessageBox.Show(this.wsDorvitecModule.ReturnMessage, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             }
             else
             {
+                this.txtVip.Text = sVip;
+                this._DsMain = ds;
                 this.dgMain.DataSource = _DsMain.Tables[0];
                 this.gvMain.BestFitColumns();
             }

@@ -212,10 +212,10 @@ namespace CalveDex
                 rdoType.Enabled = false;
             }
 
-            // When returns are limited to the current shop, the shop picker is hidden and the
-            // current shop is always used.
+            // When returns are limited to the current shop, or searching by date and shop is off,
+            // the shop picker is hidden and the current shop is always used.
             beCustomer.Enabled = !( Dorvitec.LocalBusiness.ChannelOptions.GetCustomerValue( Dorvitec.Generic.GlobalDorvitec.GlobalDorvitecObject.ShopID, "Cust_BackGoodsOnlyCurrentShop" ) == "1" );
-            beCustomer.Visible = beCustomer.Enabled;
+            beCustomer.Visible = beCustomer.Enabled && _DorvitecGeneric.GetOptions( "FindSaleDataByDate" ) == "1";
             lblCustomer.Visible = beCustomer.Visible;
 
             // Starts with empty grids for the initial type.
@@ -678,6 +678,7 @@ namespace CalveDex
             }
 
             frm.Close();
+            frm.Dispose();
         }
 
         private void beCustomer_Validating( object sender, System.ComponentModel.CancelEventArgs e )
@@ -960,7 +961,7 @@ namespace CalveDex
                 dataRow["Quantity"] = 1;                    //退货数量
 
                 // Records the label so that scanning it again is refused.
-                this._LabelList.Add( this.txtGoodsLabelNo.Text, this.txtGoodsLabelNo.Text );
+                this._LabelList.Add( this.txtGoodsLabelNo.Text.Trim(), this.txtGoodsLabelNo.Text.Trim() );
 
                 // Once a label has been scanned, quantity is fixed at one per label. The search
                 // panel is locked so that the listed sale cannot change under the scanned items.

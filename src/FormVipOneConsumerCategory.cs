@@ -59,11 +59,10 @@ namespace CalveDex
                     skuList = skuList.Substring(1);
                 }
                 DataSet ds = CustomerVip.SelectVipByCapacit(_Customer_ID, _Userno, iday, skuList);
-                // When ReturnID is negative, the message is shown and the grid keeps its previous
-                // data.
-                if (_DorvitecModule.ReturnID < 0)//调用失败，出现异常
+                // A failed query raises an error, which the catch below shows; a query that gives no
+                // data set leaves the grid with its previous data.
+                if (ds == null)
                 {
-                    MessageBox.Show(_DorvitecModule.ReturnMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 dataGridViewDorvitec1.DataSource = ds.Tables[0];
@@ -73,6 +72,10 @@ namespace CalveDex
                 // SetGridviewCaption.
                 SetGridviewCaption();
                 SetSummaryItem();
+            }
+            catch (Exception ex)//调用失败，出现异常
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -103,6 +106,7 @@ namespace CalveDex
 
         private void SetSummaryItem()//设置要汇总的项次
         {
+            gridView1.GroupSummary.Clear();
             foreach (DevExpress.XtraGrid.Columns.GridColumn col in gridView1.Columns)
             {
                 // ColumnType.Name is the type name "Decimal". Comparing it in lower case picks
@@ -214,6 +218,7 @@ namespace CalveDex
                 gridView1.ExportToXls(strFilePath);
                 Utility.ShowMessage(base.GetCaption("Export"), "");
             }
+            dlg.Dispose();
         }
     }
 }

@@ -373,7 +373,7 @@ namespace CalveDex
                 decimal pay;
                 if (decimal.TryParse(e.Value.ToString(), out pay))
                 {
-                    decimal amount = Convert.ToDecimal(gvVip.GetFocusedRowCellValue("Amount"));
+                    decimal amount = GenericObject.ConvertToDecimal(gvVip.GetFocusedRowCellValue("Amount"));
 
                     if (_IsReturnMode)
                     {

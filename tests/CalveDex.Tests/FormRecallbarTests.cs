@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -131,7 +132,19 @@ namespace CalveDex.Tests
                 Assert.Equal("V0001", records.GetRowCellValue(1, "VIP"));
                 Assert.True(Item(form, "Save").Enabled);
                 Assert.False(Ui.Find<SimpleButton>(form, "btnFind").Enabled);
+                Assert.False(Ui.Find<Control>(form, "devGridControl1").Enabled);
             }
+        }
+
+        [Fact]
+        public void AListEntryWithoutANameIsOfferedToo()
+        {
+            Ui.Login();
+            DataRow entry = Store.Table("Dict").NewRow();
+            entry["DictType"] = "ReCall";
+            Store.Table("Dict").Rows.Add(entry);
+            using (FormRecallbar form = Ui.Show(new FormRecallbar(new FormConsoleBase(GlobalDorvitec.GlobalDorvitecObject))))
+                Assert.Equal(4, ((RepositoryItemComboBox)View(form, "dgMain").Columns["CallText"].ColumnEdit).Items.Count);
         }
 
         [Fact]
@@ -183,6 +196,7 @@ namespace CalveDex.Tests
                 Ui.Answering(DialogResult.Yes, Item(form, "Cancel").PerformClick);
                 Assert.Equal(1, View(form, "dgMain").RowCount);
                 Assert.True(Item(form, "Edit").Enabled);
+                Assert.True(Ui.Find<Control>(form, "devGridControl1").Enabled);
                 Assert.Equal(new[] { "生日问候" }, StoredCalls("V0001"));
             }
         }

@@ -132,6 +132,7 @@ namespace CalveDex.Tests
                 box.CurrentCell = box.Rows[9].Cells["VIP"];
                 Ui.Key(box, Keys.Down);
                 Assert.Equal(11, form.dataTableVipPayment.Rows.Count);
+                Assert.Equal(new[] { "付款金额必须在0和余额之间" }, Type(form, 10, "Payment", "5"));
                 Ui.Key(box, Keys.Delete);
                 Assert.Equal(10, box.Rows.Count);
             }
