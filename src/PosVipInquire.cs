@@ -1131,7 +1131,9 @@ namespace CalveDex
         /// </summary>
         private void btnVipConsume_VisibleChanged(object sender, EventArgs e)
         {
-            if (!btnVipConsume.Visible)
+            // In Multi mode the button sits in the hidden pager panel and the dialog keeps the
+            // height of its tick list.
+            if (!btnVipConsume.Visible && _VipFromType != VipFromType.Multi)
             {
                 calveDexConsume1.Visible = false;
                 this.Size = new Size(667, 330);

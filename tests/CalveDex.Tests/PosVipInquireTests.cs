@@ -256,6 +256,7 @@ namespace CalveDex.Tests
                 Ui.Find<TextEdit>(form, "txtEmaiFilter").Text = "lisi@example.com";
                 Ui.Press(form, "bteChooseSelect");
                 Assert.Equal("V0002", Assert.Single(form.ResultValue.Select())["VIP"]);
+                Assert.Equal(600, form.Height);
                 Ui.Find<TextEdit>(form, "txtEmaiFilter").Text = "";
                 Ui.Find<TextEdit>(form, "txtNameFilter").Text = "王";
                 Ui.Press(form, "bteChooseSelect");
