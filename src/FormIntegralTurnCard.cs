@@ -447,8 +447,8 @@ namespace CalveDex
 
             //系统选项VipAmountByPwd为“1”时，积分转卡需密码验证
             //Step1-检查积分转出卡是否启用密码验证
-            string passwords = wsDorvitecGeneric.GetOptions("VipAmountByPwd").Trim();
-            if (passwords == "1")
+            string vipAmountByPwd = wsDorvitecGeneric.GetOptions("VipAmountByPwd").Trim();
+            if (vipAmountByPwd == "1")
             {
                 DataTable tmp = Regentsoft.Fgs.Agent.Generic.SelectTableDataByID("CustomerVip", "Passwords", "VIP", txtTurnOutCard.Text);
                 if (GenericObject.IsHasRow(tmp))
@@ -481,14 +481,12 @@ namespace CalveDex
             // now, whatever DisplayData loaded before.
             SetBillData(_DsMain);
 
-            // The flag passed to Save is true only in Modify state and false for a new bill, so it
-            // is the opposite of what its name suggests; keep this mapping unless Save's meaning
-            // is changed with it.
-            bool IsAdd = false;
+            // The flag passed to Save is true only in Modify state and false for a new bill.
+            bool isModify = false;
             if (_BillState == WsDorvitecModule.ObjectState.Modify)
-                IsAdd = true;
+                isModify = true;
 
-            IntegralTurnCard.Save(_DsMain, IsAdd, txtIntegralTurnCardID.Text, MainConsole.globalDorvitec.UserID);
+            IntegralTurnCard.Save(_DsMain, isModify, txtIntegralTurnCardID.Text, MainConsole.globalDorvitec.UserID);
 
             return true;
         }

@@ -211,31 +211,31 @@ namespace CalveDex
             this.gvMain.Columns["ReMark"].Caption = "备注";
              
 
-            RepositoryItemComboBox imeCallText = new RepositoryItemComboBox();
+            RepositoryItemComboBox comboBox = new RepositoryItemComboBox();
             // If a dictionary list comes back null, the column still gets a combo box, but with no
             // items to choose from.
-            var task = this.wsDorvitecGeneric.GetDictList(DictType.ReCall);
-            if (task != null)
-                Utility.InitRepositoryItemComboBox(imeCallText, task.Tables[0]);
-            this.gvMain.Columns["CallText"].ColumnEdit = imeCallText;
+            var dsDict = this.wsDorvitecGeneric.GetDictList(DictType.ReCall);
+            if (dsDict != null)
+                Utility.InitRepositoryItemComboBox(comboBox, dsDict.Tables[0]);
+            this.gvMain.Columns["CallText"].ColumnEdit = comboBox;
 
-            imeCallText = new RepositoryItemComboBox();
-            task = this.wsDorvitecGeneric.GetDictList(DictType.ReCallUser);
-            if (task != null)
-                Utility.InitRepositoryItemComboBox(imeCallText, task.Tables[0]);
-            this.gvMain.Columns["ReCallUserType"].ColumnEdit = imeCallText;
+            comboBox = new RepositoryItemComboBox();
+            dsDict = this.wsDorvitecGeneric.GetDictList(DictType.ReCallUser);
+            if (dsDict != null)
+                Utility.InitRepositoryItemComboBox(comboBox, dsDict.Tables[0]);
+            this.gvMain.Columns["ReCallUserType"].ColumnEdit = comboBox;
 
-            imeCallText = new RepositoryItemComboBox();
-            task = this.wsDorvitecGeneric.GetDictList(DictType.DisposerType);
-            if (task != null)
-                Utility.InitRepositoryItemComboBox(imeCallText, task.Tables[0]);
-            this.gvMain.Columns["DisposerType"].ColumnEdit = imeCallText;
+            comboBox = new RepositoryItemComboBox();
+            dsDict = this.wsDorvitecGeneric.GetDictList(DictType.DisposerType);
+            if (dsDict != null)
+                Utility.InitRepositoryItemComboBox(comboBox, dsDict.Tables[0]);
+            this.gvMain.Columns["DisposerType"].ColumnEdit = comboBox;
 
-            imeCallText = new RepositoryItemComboBox();
-            task = this.wsDorvitecGeneric.GetDictList(DictType.ReCallResult);
-            if (task != null)
-                Utility.InitRepositoryItemComboBox(imeCallText, task.Tables[0]);
-            this.gvMain.Columns["ReCallResult"].ColumnEdit = imeCallText;
+            comboBox = new RepositoryItemComboBox();
+            dsDict = this.wsDorvitecGeneric.GetDictList(DictType.ReCallResult);
+            if (dsDict != null)
+                Utility.InitRepositoryItemComboBox(comboBox, dsDict.Tables[0]);
+            this.gvMain.Columns["ReCallResult"].ColumnEdit = comboBox;
 
   
             

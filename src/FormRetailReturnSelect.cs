@@ -94,7 +94,7 @@ namespace CalveDex
                 }
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 // The query is told whether this is an exchange, since index 1 is exchange.
-                bool backFocus = this.rdoType.SelectedIndex == 1;
+                bool isExchange = this.rdoType.SelectedIndex == 1;
                 string customer = this._GlobalDorvitec.ShopID;
                 // The shop filter applies only when the shop picker is shown. Otherwise the
                 // current shop is used.
@@ -102,7 +102,7 @@ namespace CalveDex
                 {
                     customer = Dorvitec.Generic.GenericObject.SplitID( this.beCustomer.Text, "/" );
                 }
-                DsCheck = _DorvitecModule.GetShopSalesListForExchangeEx3( txtCheckID.Text.Trim(), deCheckDate.DateTime.Date, backFocus, Dorvitec.Generic.GlobalDorvitec.VipMode, this.txtManuaID.Text.Trim(), customer, this.txtMarketCheckID.Text );
+                DsCheck = _DorvitecModule.GetShopSalesListForExchangeEx3( txtCheckID.Text.Trim(), deCheckDate.DateTime.Date, isExchange, Dorvitec.Generic.GlobalDorvitec.VipMode, this.txtManuaID.Text.Trim(), customer, this.txtMarketCheckID.Text );
 
                 // A negative ReturnID marks a failed service call. Its message is shown and the
                 // grids are left as they were.
@@ -380,14 +380,14 @@ namespace CalveDex
             }
 
 
-            foreach( DataRow dd in dt4.Rows )
+            foreach( DataRow drGoods in dt4.Rows )
             {
-                string strSaleTypeName;
+                string strSaleTypeStatus;
 
-                if( GenericObject.ConvertToBoolean( dd[ "IsSelect" ] ) == true )
+                if( GenericObject.ConvertToBoolean( drGoods[ "IsSelect" ] ) == true )
                 {
 
-                    dt3.ImportRow( dd );
+                    dt3.ImportRow( drGoods );
                     dt3.Rows[ dt3.Rows.Count - 1 ][ "Status" ] = "退货";
 
                     // Returned quantities and points are stored negated. Example: a quantity of 2
@@ -400,9 +400,9 @@ namespace CalveDex
                     // below.
                     dt3.Rows[ dt3.Rows.Count - 1 ][ "BusiManID" ] = GenericObject.ConvertToString( dt3.Rows[ dt3.Rows.Count - 1 ][ "BusiManID" ] ) + "：" + GenericObject.ConvertToString( dt3.Rows[ dt3.Rows.Count - 1 ][ "BusiManName" ] );
 
-                    strSaleTypeName = GenericObject.ConvertToString( dd[ "SaleTypeStatus" ] );
+                    strSaleTypeStatus = GenericObject.ConvertToString( drGoods[ "SaleTypeStatus" ] );
                     // Items marked as shipped are returned under sale type 0.
-                    if( strSaleTypeName == "已出货" )
+                    if( strSaleTypeStatus == "已出货" )
                     {
                         dt3.Rows[ dt3.Rows.Count - 1 ][ "SaleTypeID" ] = 0;
                     }
@@ -435,9 +435,9 @@ namespace CalveDex
                         {
                             // remainIntegral is set only when the goods detail is reloaded, so
                             // every row floored here lowers it for the last row.
-                            decimal div = Math.Floor( GenericObject.ConvertToDecimal( dt3.Rows[ r ][ "Integral" ] ) );
-                            dt3.Rows[ r ][ "Integral" ] = div;
-                            remainIntegral += div;
+                            decimal flooredIntegral = Math.Floor( GenericObject.ConvertToDecimal( dt3.Rows[ r ][ "Integral" ] ) );
+                            dt3.Rows[ r ][ "Integral" ] = flooredIntegral;
+                            remainIntegral += flooredIntegral;
                         }
                     }
                 }
@@ -447,8 +447,8 @@ namespace CalveDex
                     // becomes -3.
                     for( int r = 0; r < dt3.Rows.Count; r++ )
                     {
-                        decimal div = Math.Floor( GenericObject.ConvertToDecimal( dt3.Rows[ r ][ "Integral" ] ) );
-                        dt3.Rows[ r ][ "Integral" ] = div;
+                        decimal flooredIntegral = Math.Floor( GenericObject.ConvertToDecimal( dt3.Rows[ r ][ "Integral" ] ) );
+                        dt3.Rows[ r ][ "Integral" ] = flooredIntegral;
                     }
                 }
 
@@ -686,12 +686,12 @@ namespace CalveDex
             if( this.beCustomer.Text.Trim() != "" )
             {
                 // Single quotes are doubled so that the typed shop ID cannot break the row filter.
-                DataRow[] ff = DtCustomer.Select( " ShopID = '" + ( Dorvitec.Generic.GenericObject.SplitID( beCustomer.Text, "/" ) ?? "" ).Replace( "'", "''" ) + "' " );
+                DataRow[] drShops = DtCustomer.Select( " ShopID = '" + ( Dorvitec.Generic.GenericObject.SplitID( beCustomer.Text, "/" ) ?? "" ).Replace( "'", "''" ) + "' " );
 
                 // An unknown shop keeps focus in the field until it is corrected.
-                if( ff.Length > 0 )
+                if( drShops.Length > 0 )
                 {
-                    beCustomer.Text = ff[ 0 ][ "ShopID" ].ToString().Trim() + "/" + ff[ 0 ][ "ShopAbbrev" ].ToString().Trim();
+                    beCustomer.Text = drShops[ 0 ][ "ShopID" ].ToString().Trim() + "/" + drShops[ 0 ][ "ShopAbbrev" ].ToString().Trim();
                 }
                 else
                 {
@@ -749,14 +749,14 @@ namespace CalveDex
             {
                 if( GenericObject.ConvertToBoolean( e.Value ) == true )
                 {
-                    string styleName = GenericObject.ConvertToString( gvGoods.GetFocusedRowCellValue( "SaleTypeStatus" ) );
-                    if( styleName == "已出货" )
+                    string saleTypeStatus = GenericObject.ConvertToString( gvGoods.GetFocusedRowCellValue( "SaleTypeStatus" ) );
+                    if( saleTypeStatus == "已出货" )
                     {
                         BusinessCommon.ShowMessage( "该货品状态是「已出货」，需要拿实物进行退货，请确认！", "" );
                     }
-                    else if( styleName != "已出货" && styleName != "正常" && styleName != "未处理" )
+                    else if( saleTypeStatus != "已出货" && saleTypeStatus != "正常" && saleTypeStatus != "未处理" )
                     {
-                        BusinessCommon.ShowMessage( string.Format("该货品状态是「{0}」，请联系客服进行退货！", styleName), "" );
+                        BusinessCommon.ShowMessage( string.Format("该货品状态是「{0}」，请联系客服进行退货！", saleTypeStatus), "" );
                         gvGoods.HideEditor();
                     }
                 }
@@ -829,16 +829,16 @@ namespace CalveDex
                 dt.Rows.Add( this.gvGoods.GetFocusedRowCellValue( "CopySaleTypeID" ), this.gvGoods.GetFocusedRowCellValue( "SaleTypeName" ), false );
 
 
-                DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-                repositoryItemLookUpEdit1.DataSource = dt;
-                repositoryItemLookUpEdit1.DisplayMember = "SaleType";
-                repositoryItemLookUpEdit1.ValueMember = "ID";
-                this.gvGoods.Columns[ "SaleTypeID" ].ColumnEdit = repositoryItemLookUpEdit1;
-                repositoryItemLookUpEdit1.NullText = "";
-                repositoryItemLookUpEdit1.ShowHeader = false;
-                repositoryItemLookUpEdit1.PopulateColumns();
-                repositoryItemLookUpEdit1.Columns[ "ID" ].Visible = false;
-                repositoryItemLookUpEdit1.Columns[ "IsAdjustStock" ].Visible = false;
+                DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lueSaleType = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+                lueSaleType.DataSource = dt;
+                lueSaleType.DisplayMember = "SaleType";
+                lueSaleType.ValueMember = "ID";
+                this.gvGoods.Columns[ "SaleTypeID" ].ColumnEdit = lueSaleType;
+                lueSaleType.NullText = "";
+                lueSaleType.ShowHeader = false;
+                lueSaleType.PopulateColumns();
+                lueSaleType.Columns[ "ID" ].Visible = false;
+                lueSaleType.Columns[ "IsAdjustStock" ].Visible = false;
 
             }
 

@@ -141,13 +141,13 @@ namespace CalveDex
                 
 				loading.Caption=base.GetCaption("InitButtons");
 				this[ToolsPosition.Bottom] = new Dorvitec.Pos.BvipShopButtonTools(this,"VIP");
-                string str2 = this.wsDorvitecGeneric.GetOptions("MinMoneyForAddVip").Trim();
-                if (str2 == "")
+                string strMinMoney = this.wsDorvitecGeneric.GetOptions("MinMoneyForAddVip").Trim();
+                if (strMinMoney == "")
                 {
-                    str2 = "0";
+                    strMinMoney = "0";
                 }
-                decimal num = GenericObject.ConvertToDecimal(str2);
-                if (num > 0M)
+                decimal minMoney = GenericObject.ConvertToDecimal(strMinMoney);
+                if (minMoney > 0M)
                 {
                     ((Dorvitec.Pos.BvipShopButtonTools)this[ToolsPosition.Bottom]).ShowAddButton = false;
                 }
@@ -337,9 +337,9 @@ namespace CalveDex
 
             if (wsDorvitecGeneric.ReturnID > 0)
             {
-                foreach (WsDorvitecGeneric.Customer Shops in _Customers)
+                foreach (WsDorvitecGeneric.Customer shop in _Customers)
                 {
-                    this.comCustomerID.Properties.Items.Add(Shops.CustomerId.Trim() + " " + Shops.CustomerAbbrev.Trim());
+                    this.comCustomerID.Properties.Items.Add(shop.CustomerId.Trim() + " " + shop.CustomerAbbrev.Trim());
                 }
                 this.comCustomerID.SelectedIndex = 0;               
             }

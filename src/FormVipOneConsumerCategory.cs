@@ -42,23 +42,23 @@ namespace CalveDex
                 // Text that is not a whole number, such as an empty box or "12.5", leaves iday at
                 // 0.
                 Int32.TryParse(txtDay.Text.Trim().ToString(), out iday);
-                string skuList = "";
+                string categoryList = "";
                 foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in ccbBillType.Properties.Items)
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
                         // Each checked category is appended as a quoted item with a leading comma,
                         // so checking A and B gives ",'A','B'".
-                        skuList += ",'" + item.Value.ToString() + "'";
+                        categoryList += ",'" + item.Value.ToString() + "'";
                     }
                 }
-                if (skuList.Length > 1)
+                if (categoryList.Length > 1)
                 {
                     // This drops the leading comma so the list reads "'A','B'". With nothing
                     // checked, the list stays empty.
-                    skuList = skuList.Substring(1);
+                    categoryList = categoryList.Substring(1);
                 }
-                DataSet ds = CustomerVip.SelectVipByCapacit(_Customer_ID, _Userno, iday, skuList);
+                DataSet ds = CustomerVip.SelectVipByCapacit(_Customer_ID, _Userno, iday, categoryList);
                 // A failed query raises an error, which the catch below shows; a query that gives no
                 // data set leaves the grid with its previous data.
                 if (ds == null)

@@ -99,7 +99,7 @@ namespace CalveDex
 
         private CustomerVip GenerateCustomerVip()
         {
-            DateTime dateTime = _DorvitecGeneric.GetServerDate().Date;
+            DateTime serverDate = _DorvitecGeneric.GetServerDate().Date;
             CustomerVip customerVip = new CustomerVip();
             customerVip.VipId = this.txtVip.Text.Trim();
             customerVip.VipName = this.txtName.Text.Trim();
@@ -114,8 +114,8 @@ namespace CalveDex
             customerVip.CustomerId = this._GlobalDorvitec.ShopID;
             // This ExpireDate assignment is overwritten further down by the 2999 date; only
             // InputDate keeps the server date.
-            customerVip.ExpireDate = dateTime;
-            customerVip.InputDate = dateTime;
+            customerVip.ExpireDate = serverDate;
+            customerVip.InputDate = serverDate;
             customerVip.VipGrade = this._VipGrade;
             customerVip.JbUser = this._GlobalDorvitec.UserID;
             customerVip.UseStatus = "正常";
@@ -171,12 +171,12 @@ namespace CalveDex
                 // one is reported.
                 if (_DorvitecGeneric.GetOptions("CancelVipPhoneRepeatControl") != "1")
                 {
-                    bool flag = false;
+                    bool isRepeat = false;
                     if (this.txtMobileTel.Text.Trim() != "")
                     {
-                        flag = this._DorvitecModule.IsExistsVipByTel(this.txtMobileTel.Text.Trim(), 1, "自动生成");
+                        isRepeat = this._DorvitecModule.IsExistsVipByTel(this.txtMobileTel.Text.Trim(), 1, "自动生成");
 
-                        if (flag)
+                        if (isRepeat)
                         {
                             MessageBox.Show("该手机号码已经存在", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txtMobileTel.Focus();
@@ -185,9 +185,9 @@ namespace CalveDex
                     }
                     if (this.txtTel.Text.Trim() != "")
                     {
-                        flag = this._DorvitecModule.IsExistsVipByTel(this.txtTel.Text.Trim(), 3, "自动生成");
+                        isRepeat = this._DorvitecModule.IsExistsVipByTel(this.txtTel.Text.Trim(), 3, "自动生成");
 
-                        if (flag)
+                        if (isRepeat)
                         {
                             MessageBox.Show("该电话号码已经存在", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txtTel.Focus();
@@ -199,10 +199,10 @@ namespace CalveDex
                 // The validation plugin is optional; when no IValidateVip is registered, the save
                 // goes ahead without it, and a false result from it aborts silently.
                 PluginManager.PluginManager pm = new PluginManager.PluginManager();
-                object obj = pm.GetPluginFunction("IValidateVip");
-                if(obj != null)
+                object plugin = pm.GetPluginFunction("IValidateVip");
+                if(plugin != null)
                 { 
-                    IValidateVip validateVip = (IValidateVip)obj;
+                    IValidateVip validateVip = (IValidateVip)plugin;
                     if (!validateVip.Validate("PosVIP", this, (DataTable)null, "FormUserVIP")) return;
                 }
 
@@ -219,9 +219,9 @@ namespace CalveDex
                     // The literal "自动生成" is the placeholder that FormVipSimple_Load puts in the
                     // card box; when it is present the service is asked to generate the card
                     // number, and the id it returns replaces VipId below.
-                    bool useVipCardNo = this.txtVip.Text.Trim() == "自动生成";
-                    CustomerVip customerVip2 = this.GenerateCustomerVip();
-                    string newVipId = this._DorvitecModule.SaveCustomerVip2(customerVip2, useVipCardNo);
+                    bool isAutoNumber = this.txtVip.Text.Trim() == "自动生成";
+                    CustomerVip newVip = this.GenerateCustomerVip();
+                    string newVipId = this._DorvitecModule.SaveCustomerVip2(newVip, isAutoNumber);
                     // A negative ReturnID means the save failed; the dialog stays open so the user
                     // can retry or cancel.
                     if (this._DorvitecModule.ReturnID < 0)
@@ -232,7 +232,7 @@ namespace CalveDex
                     {
                         // The returned id is stored on the object the caller reads through
                         // VipObject, so it holds the generated number rather than the placeholder.
-                        this._VipObject = customerVip2;
+                        this._VipObject = newVip;
                         this._VipObject.VipId = newVipId;
 
                         // The welcome text is sent only after a successful save, and before the

@@ -391,11 +391,11 @@ namespace CalveDex
             // Shows the current row as 1-based, for example position 0 of 3 rows displays "1/3".
             txtRecordCount.Text = GenericObject.ConvertToString(BmSource.Position + 1) + "/" + GenericObject.ConvertToString(BmSource.Count);
             //根据VIP所属店铺和系统选项是否隐藏某些栏位
-            DataRowView fdr = (DataRowView)BmSource.Current;
+            DataRowView drv = (DataRowView)BmSource.Current;
 
             //发卡渠道、注册渠道
-            this.txtRegisterCustomer.EditValue = Torvoza.Core.ConvertService.ConvertToString(fdr["OriginalCustomer"]).Trim() + "/" + Torvoza.Core.ConvertService.ConvertToString(fdr["OriginalCustomerAbbrev"]).Trim();
-            this.txtRegisterDate.EditValue = Torvoza.Core.ConvertService.ConvertToDateTime(fdr["Input_Date"]).ToShortDateString();
+            this.txtRegisterCustomer.EditValue = Torvoza.Core.ConvertService.ConvertToString(drv["OriginalCustomer"]).Trim() + "/" + Torvoza.Core.ConvertService.ConvertToString(drv["OriginalCustomerAbbrev"]).Trim();
+            this.txtRegisterDate.EditValue = Torvoza.Core.ConvertService.ConvertToDateTime(drv["Input_Date"]).ToShortDateString();
 
             // For a member issued by a different shop, the remark, mobile, registration channel
             // and history button are hidden, unless the NotHideVIPInformation option is "1". The
@@ -427,10 +427,10 @@ namespace CalveDex
                     GetZoomWidthAndHeight(img, ref Width, ref Height);
                     // A thumbnail of the computed size is shown in place of the raw bound image; the
                     // decoded photo and the thumbnail shown before are released.
-                    Image img2 = img.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
+                    Image thumbnail = img.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
                     img.Dispose();
                     if (this.pictureEdit1.Image != null) this.pictureEdit1.Image.Dispose();
-                    this.pictureEdit1.Image = img2;
+                    this.pictureEdit1.Image = thumbnail;
                 }
             }
             else

@@ -131,8 +131,8 @@ namespace CalveDex
             if ((Width * 1.0 / this.pictureEdit1.Width > 1) || (Height * 1.0 / this.pictureEdit1.Height > 1))
             {
                 double zw = Width * 1.0 / this.pictureEdit1.Width;
-                double wh = Height * 1.0 / this.pictureEdit1.Height;
-                ZoomTimes = zw >= wh ? zw : wh;
+                double zh = Height * 1.0 / this.pictureEdit1.Height;
+                ZoomTimes = zw >= zh ? zw : zh;
                 Width = GenericObject.ConvertToInt(Width / ZoomTimes);
                 Height = GenericObject.ConvertToInt(Height / ZoomTimes);
             }
@@ -157,12 +157,12 @@ namespace CalveDex
             // full.
             if (!this.txtCustomer.Text.Trim().Equals(this._GlobalDorvitec.ShopID.Trim(), StringComparison.OrdinalIgnoreCase))
             {
-                bool bVal = false;
+                bool bVisible = false;
                 if (this._DorvitecGeneric.GetOptions("NotHideVIPInformation") == "1")
                 {
-                    bVal = true;
+                    bVisible = true;
                 }
-                SetVisible(bVal);
+                SetVisible(bVisible);
             }
             else
             {
@@ -459,44 +459,44 @@ namespace CalveDex
             // depend on the constructor argument.
             this._IsControlByCustomer = false;
 
-            DataSet result = Utility.GetFilterDataSet();
+            DataSet dsFilter = Utility.GetFilterDataSet();
             // The offline query is always limited to the current shop.
-            Utility.AddFilter("customer_id", this._GlobalDorvitec.ShopID, result.Tables[0]);
+            Utility.AddFilter("customer_id", this._GlobalDorvitec.ShopID, dsFilter.Tables[0]);
             if (this.txtVipNoFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("vip", this.txtVipNoFilter.Text, result.Tables[0]);
+                Utility.AddFilter("vip", this.txtVipNoFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtNameFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("name", this.txtNameFilter.Text, result.Tables[0]);
+                Utility.AddFilter("name", this.txtNameFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtTelFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("tel", this.txtTelFilter.Text, result.Tables[0]);
+                Utility.AddFilter("tel", this.txtTelFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel", this.txtMobilFilter.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel", this.txtMobilFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter2.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel2", this.txtMobilFilter2.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel2", this.txtMobilFilter2.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter3.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel3", this.txtMobilFilter3.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel3", this.txtMobilFilter3.Text, dsFilter.Tables[0]);
             }
             if (this.txtIDCard.Text.Trim() != "")
             {
-                Utility.AddFilter("idcard", this.txtIDCard.Text.Trim(), result.Tables[0]);
+                Utility.AddFilter("idcard", this.txtIDCard.Text.Trim(), dsFilter.Tables[0]);
             }
             if (dataBegin.Checked)
             {
-                Utility.AddFilter("beginbirth", this.dataBegin.DateTime.Date, result.Tables[0]);
+                Utility.AddFilter("beginbirth", this.dataBegin.DateTime.Date, dsFilter.Tables[0]);
             }
             if (dataEnd.Checked)
             {
-                Utility.AddFilter("endbirth", this.dataEnd.DateTime.Date, result.Tables[0]);
+                Utility.AddFilter("endbirth", this.dataEnd.DateTime.Date, dsFilter.Tables[0]);
             }
 
             // The extra issuing-shop filter applies only when IsShotMess was set by the caller,
@@ -506,12 +506,12 @@ namespace CalveDex
 
                 if (this._DorvitecGeneric.GetOptions("IsShopOnlyFound") == "1" && this._GlobalDorvitec.ShopID.Length > 0)
                 {
-                    Utility.AddFilter("fkcustomer_id", this._GlobalDorvitec.ShopID, result.Tables[0]);
+                    Utility.AddFilter("fkcustomer_id", this._GlobalDorvitec.ShopID, dsFilter.Tables[0]);
                 }
             }
             
             Dorvitec.LocalBusiness.CustomerVip c = new Dorvitec.LocalBusiness.CustomerVip();
-            DataTable dt = c.GetVipInfo(result.Tables[0]);
+            DataTable dt = c.GetVipInfo(dsFilter.Tables[0]);
             ds = dt.DataSet;
             Cursor = Cursors.Default;
             // When nothing matches, the fields are cleared by hand and the previous bindings stay
@@ -558,68 +558,68 @@ namespace CalveDex
             DataSet ds = null;
             this._IsControlByCustomer = false;
 
-            DataSet result = Utility.GetFilterDataSet();
+            DataSet dsFilter = Utility.GetFilterDataSet();
             // The flag was just set to false, so no shop filter is added in this query.
             if (_IsControlByCustomer)
             {
-                Utility.AddFilter("customer_id", this._GlobalDorvitec.ShopID, result.Tables[0]);
+                Utility.AddFilter("customer_id", this._GlobalDorvitec.ShopID, dsFilter.Tables[0]);
             }
             if (this.txtVipNoFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("vip", this.txtVipNoFilter.Text, result.Tables[0]);
+                Utility.AddFilter("vip", this.txtVipNoFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtNameFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("name", this.txtNameFilter.Text, result.Tables[0]);
+                Utility.AddFilter("name", this.txtNameFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtTelFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("tel", this.txtTelFilter.Text, result.Tables[0]);
+                Utility.AddFilter("tel", this.txtTelFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel", this.txtMobilFilter.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel", this.txtMobilFilter.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter2.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel2", this.txtMobilFilter2.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel2", this.txtMobilFilter2.Text, dsFilter.Tables[0]);
             }
             if (this.txtMobilFilter3.Text.Trim() != "")
             {
-                Utility.AddFilter("mobiletel3", this.txtMobilFilter3.Text, result.Tables[0]);
+                Utility.AddFilter("mobiletel3", this.txtMobilFilter3.Text, dsFilter.Tables[0]);
             }
             if (this.txtIDCard.Text.Trim() != "")
             {
-                Utility.AddFilter("idcard", this.txtIDCard.Text.Trim(), result.Tables[0]);
+                Utility.AddFilter("idcard", this.txtIDCard.Text.Trim(), dsFilter.Tables[0]);
             }
             if (dataBegin.Checked)
             {
-                Utility.AddFilter("beginbirth", this.dataBegin.DateTime.Date, result.Tables[0]);
+                Utility.AddFilter("beginbirth", this.dataBegin.DateTime.Date, dsFilter.Tables[0]);
             }
             else
             {
-                Utility.AddFilter("beginbirth", DateTime.MinValue, result.Tables[0]);
+                Utility.AddFilter("beginbirth", DateTime.MinValue, dsFilter.Tables[0]);
             }
             if (dataEnd.Checked)
             {
-                Utility.AddFilter("endbirth", this.dataEnd.DateTime.Date, result.Tables[0]);
+                Utility.AddFilter("endbirth", this.dataEnd.DateTime.Date, dsFilter.Tables[0]);
             }
             else
             {
-                Utility.AddFilter("endbirth", DateTime.MaxValue, result.Tables[0]);
+                Utility.AddFilter("endbirth", DateTime.MaxValue, dsFilter.Tables[0]);
             }
 
             if (_IsShotMess)
             {
                 if (this._DorvitecGeneric.GetOptions("IsShopOnlyFound") == "1" && this._GlobalDorvitec.ShopID.Length > 0)
                 {
-                    Utility.AddFilter("fkcustomer_id", this._GlobalDorvitec.ShopID, result.Tables[0]);
+                    Utility.AddFilter("fkcustomer_id", this._GlobalDorvitec.ShopID, dsFilter.Tables[0]);
                 }
             }
 
             try
             {
-                ds = new Dorvitec.LocalBusiness.CustomerVip().GetVipInfo(result.Tables[0]).DataSet;
+                ds = new Dorvitec.LocalBusiness.CustomerVip().GetVipInfo(dsFilter.Tables[0]).DataSet;
                 DataTable dtVipInfo = ds.Tables[0];
                 // A boolean "Select" column is inserted as the first column to hold the grid
                 // checkboxes. Every row starts at false so that the "Select=true" filter never

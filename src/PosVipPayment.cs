@@ -304,9 +304,9 @@ namespace CalveDex
                     e.ErrorText = GetCaption("VipDuplicate");
                     return;
                 }
-                bool b;
+                bool isValid;
                 string VipErr = "";
-                b = _RegentModule.VerifyVip(false, vipNo, Convert.ToDateTime(GlobalRegentObject.ShopDate), GlobalRegentObject.ShopID, out VipErr);
+                isValid = _RegentModule.VerifyVip(false, vipNo, Convert.ToDateTime(GlobalRegentObject.ShopDate), GlobalRegentObject.ShopID, out VipErr);
                 // A negative ReturnID means the service call itself failed. That is checked before
                 // the verify result, whose error text would not apply.
                 if (_RegentModule.ReturnID < 0)
@@ -316,7 +316,7 @@ namespace CalveDex
                     MessageBox.Show(_RegentModule.ReturnMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-                if (!b)
+                if (!isValid)
                 {
                     e.Valid = false;
                     e.ErrorText = VipErr;

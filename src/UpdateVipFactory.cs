@@ -22,11 +22,11 @@ namespace CalveDex
         public static IUpdateVip GetIUpdateVip()
         {
             PluginManager.PluginManager _PluginManager = new PluginManager.PluginManager();
-            IUpdateVip _Catalog = (IUpdateVip)_PluginManager.GetPluginFunction(typeof(IUpdateVip).Name);
-            if (_Catalog != null)
+            IUpdateVip _UpdateVip = (IUpdateVip)_PluginManager.GetPluginFunction(typeof(IUpdateVip).Name);
+            if (_UpdateVip != null)
             {
                 _HasPlugin = true;
-                return _Catalog;
+                return _UpdateVip;
             }
             else
             {
