@@ -173,7 +173,7 @@ namespace CalveDex
         {
             // Reuses one keyboard window and creates a new one only after the old one was
             // disposed.
-            if (frmScreenKeyboard == null || frmScreenKeyboard.IsDisposed) frmScreenKeyboard = new ScreenKeyboard.ScreenKeyboard(((Form)(this)), _PrevControl);
+            if (frmScreenKeyboard == null || frmScreenKeyboard.IsDisposed) frmScreenKeyboard = new ScreenKeyboard.ScreenKeyboard(this, _PrevControl);
             frmScreenKeyboard.TopMost = true;
             frmScreenKeyboard.Show();
         }

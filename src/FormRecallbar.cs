@@ -426,7 +426,6 @@ namespace CalveDex
                 }
                 else if (ctl.GetType().Equals(typeof(ComboBoxEdit)) || ctl.GetType().BaseType.Equals(typeof(ComboBoxEdit)))
                 {
-                    ComboBoxEdit cbEdit = (ComboBoxEdit)ctl;
                     if (ctl.Text != "") return true;
                 }
             }

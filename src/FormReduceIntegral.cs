@@ -412,7 +412,7 @@ namespace CalveDex
         private void lnkKeyboard_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (frmScreenKeyboard == null || frmScreenKeyboard.IsDisposed)
-                frmScreenKeyboard = new ScreenKeyboard.ScreenKeyboard(this, (Control)_PrevControl);
+                frmScreenKeyboard = new ScreenKeyboard.ScreenKeyboard(this, _PrevControl);
 
             frmScreenKeyboard.TopMost = true;
             frmScreenKeyboard.Show();
@@ -422,7 +422,7 @@ namespace CalveDex
         {
             // Records the focused control while the pointer is over the link, before a click can
             // move focus to the link, so the keyboard types into that control.
-            _PrevControl = ActiveControl as Control;
+            _PrevControl = ActiveControl;
         }
 
         private void PosCheckWork_FormClosed(object sender, FormClosedEventArgs e)

@@ -342,7 +342,7 @@ namespace CalveDex
                     break;
 
                 case "Close":
-                    ((Form)this.MainConsole).Close();
+                    this.MainConsole.Close();
                     break;
             }
             return bResult;

@@ -203,7 +203,7 @@ namespace CalveDex
                 if(plugin != null)
                 { 
                     IValidateVip validateVip = (IValidateVip)plugin;
-                    if (!validateVip.Validate("PosVIP", this, (DataTable)null, "FormUserVIP")) return;
+                    if (!validateVip.Validate("PosVIP", this, null, "FormUserVIP")) return;
                 }
 
                 // A card counts as taken only when the lookup reports a positive ReturnID and a

@@ -551,7 +551,7 @@ namespace CalveDex
                 this.frmScreenKeyboard = new ScreenKeyboard.ScreenKeyboard(this, _PrevControl);
 
             this.frmScreenKeyboard.TopMost = true;
-            ((Form)this.frmScreenKeyboard).Show();
+            this.frmScreenKeyboard.Show();
         }
 
         /// <summary>
