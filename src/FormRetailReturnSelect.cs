@@ -72,9 +72,7 @@ namespace CalveDex
         private string GetDiscountDigitOptions()
         {
             string str = DorvitecGeneric.GetOptions( "PosDiscountNum" );
-            str = str.Trim().Length <= 0 ? "f0" : "f" + str;
-
-            return str;
+            return str.Trim().Length <= 0 ? "f0" : "f" + str;
         }
 
         #region 事件
@@ -712,9 +710,8 @@ namespace CalveDex
 
             // Only shops that share the current shop's FictitiousPerson value are offered. Quotes
             // are doubled for the filter string.
-            DataTable table = Torvoza.Fgs.Agent.Generic.GetTableData( "Customer", "Customer_ID as ShopID, Abbrev AS ShopAbbrev, Customer_Na as ShopName",
+            return Torvoza.Fgs.Agent.Generic.GetTableData( "Customer", "Customer_ID as ShopID, Abbrev AS ShopAbbrev, Customer_Na as ShopName",
                 string.Format( " and ISNULL(FictitiousPerson, '') = '{0}' ", ( strFictitiousPerson ?? "" ).Replace( "'", "''" ) ) ).Tables[ 0 ];
-            return table;
 
         }
 

@@ -99,9 +99,7 @@ namespace CalveDex
         /// </summary>
         private DataTable CreateDataSource()
         {
-            DataTable oTable = Torvoza.Fgs.Agent.VipGrade.SelectAll();            
-
-            return oTable;
+            return Torvoza.Fgs.Agent.VipGrade.SelectAll();
         }
 
         void RemoveEmptyRow()

@@ -179,8 +179,7 @@ namespace CalveDex
             get
             {
 
-                string sResult = GenericObject.ConvertToString(((DataRowView)BmSource.Current)["EncryptVIP"]);
-                return sResult;
+                return GenericObject.ConvertToString(((DataRowView)BmSource.Current)["EncryptVIP"]);
             }
         }
 
@@ -382,8 +381,7 @@ namespace CalveDex
         private Image GetPrictureImage(byte[] by)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(by);
-            Image iii = System.Drawing.Image.FromStream(ms, true);
-            return iii;
+            return System.Drawing.Image.FromStream(ms, true);
         }
 
         private void BmSource_PositionChanged(object sender, EventArgs e)

@@ -61,8 +61,7 @@ namespace CalveDex
             get
             {
                 // Only valid after a query has bound rows; BmSource stays null until then.
-                String RVal = GenericObject.ConvertToString(((DataRowView)BmSource.Current)["EncryptVIP"]);
-                return RVal;
+                return GenericObject.ConvertToString(((DataRowView)BmSource.Current)["EncryptVIP"]);
             }
         }
 
@@ -143,8 +142,7 @@ namespace CalveDex
             mStream = new System.IO.MemoryStream(by);
             // The stream is left open because GDI+ needs it alive for the lifetime of an image
             // loaded with FromStream.
-            System.Drawing.Image ShowImage = System.Drawing.Image.FromStream(mStream, true);
-            return ShowImage;
+            return System.Drawing.Image.FromStream(mStream, true);
         }
         private void BmSource_PositionChanged(object sender, EventArgs e)
         {

@@ -25,8 +25,7 @@ namespace CalveDex
             rNum.GetBytes(randomBytes);
             _pwdString = (100000 + BitConverter.ToUInt32(randomBytes, 0) % 899999).ToString();
             pswNotMd5 = _pwdString;
-            _pwdString = CreateMd5Password(vip, _pwdString, false);
-            return _pwdString;
+            return CreateMd5Password(vip, _pwdString, false);
         }
 
         /// <summary>
@@ -38,14 +37,12 @@ namespace CalveDex
         /// <returns>加密密码</returns>
         public static string CreateMd5Password(string vip, string pswString, bool isDefault)
         {
-            string _md5Password = "";
             string _sourcePsw = pswString;
             if (isDefault)
             {//以888888产生加密密码
                 _sourcePsw = "888888";
             }
-            _md5Password = GenericObject.ToMd5(vip.Trim() + _sourcePsw.Trim(), 32);
-            return _md5Password;
+            return GenericObject.ToMd5(vip.Trim() + _sourcePsw.Trim(), 32);
         }
 
         /// <summary>
