@@ -785,7 +785,7 @@ namespace CalveDex
 
         private void txtVIP_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtVIP.Text != "")
                 {

@@ -563,8 +563,7 @@ namespace CalveDex
 
         private void PosVipInquire_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // 27 is the Esc key code.
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }

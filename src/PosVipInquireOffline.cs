@@ -296,8 +296,7 @@ namespace CalveDex
         }
         private void PosVipInquire_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 27 is Esc, and pressing it closes the dialog.
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }
