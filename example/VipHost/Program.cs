@@ -68,8 +68,8 @@ namespace VipHost
                         DialogResult result = find.ShowDialog();
                         Console.WriteLine("DialogResult=" + result);
                         if (result == DialogResult.OK)
-                            foreach (PropertyInfo field in find.Filter.GetType().GetProperties())
-                                Console.WriteLine("Filter." + field.Name + "=" + field.GetValue(find.Filter, null));
+                            foreach (PropertyInfo property in find.Filter.GetType().GetProperties())
+                                Console.WriteLine("Filter." + property.Name + "=" + property.GetValue(find.Filter, null));
                         break;
                     case "FormReduceIntegral":
                         // A sale of 100.00 on tags of 125.00: a goods discount of 0.8.

@@ -42,9 +42,9 @@ namespace Dorvitec.Generic
         /// <summary>The grade's rows of the IntegralScale table, ascending by points and money as the conversions walk them.</summary>
         private static DataSet IntegralScale(string columns, object grade)
         {
-            DataTable rows = Torvoza.Com.Agent.Common.SelectTableDataByID("IntegralScale", columns, "VipGrade", Convert.ToString(grade), true);
+            DataTable table = Torvoza.Com.Agent.Common.SelectTableDataByID("IntegralScale", columns, "VipGrade", Convert.ToString(grade), true);
             DataSet ds = new DataSet();
-            ds.Tables.Add(new DataView(rows, "", "Integral, Amount", DataViewRowState.CurrentRows).ToTable());
+            ds.Tables.Add(new DataView(table, "", "Integral, Amount", DataViewRowState.CurrentRows).ToTable());
             return ds;
         }
     }

@@ -255,10 +255,10 @@ namespace CalveDex.Tests
             Ui.Find<DateEditDorvitec>(find, "deTakeEffectFrom").DateTime = new DateTime(2026, 11, 15);
             Ui.Find<DateEditDorvitec>(find, "deTakeEffectTo").DateTime = new DateTime(2026, 12, 10);
             Ui.Find<SimpleButton>(find, "btnQuery").PerformClick();
-            return Rows(find).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TokenCoilID"].Value)).ToList();
+            return Grid(find).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TokenCoilID"].Value)).ToList();
         }
 
-        private static DataGridView Rows(FindTokenCoilList find)
+        private static DataGridView Grid(FindTokenCoilList find)
         {
             return (DataGridView)Ui.Find<GridControl>(find, "gridControl1").Controls[0];
         }
@@ -273,7 +273,7 @@ namespace CalveDex.Tests
                 Assert.Equal("失效日期", dates.GetControlFromPosition(0, dates.GetRow(Ui.Find<Control>(find, "deLapseDateTo"))).Text);
                 Assert.Equal(new[] { "DY0001", "DY0002" }, Query(find));
                 Assert.Equal(new[] { "代用券号", "生效日期", "失效日期", "发放店铺编号", "发放店铺简称", "面额", "备注" },
-                    Rows(find).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+                    Grid(find).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
                 Ui.Find<TextBoxDorvitec>(find, "txtManualID").Text = "M02";
                 Assert.Equal(new[] { "DY0002" }, Query(find));
                 Ui.Find<TextBoxDorvitec>(find, "txtManualID").Text = "";
@@ -300,9 +300,9 @@ namespace CalveDex.Tests
             using (FindTokenCoilList find = Ui.Show(new FindTokenCoilList(global)))
             {
                 Query(find);
-                DataGridView rows = Rows(find);
-                rows.CurrentCell = rows.Rows[1].Cells[0];
-                Ui.Raise(rows, "OnDoubleClick", EventArgs.Empty);
+                DataGridView grid = Grid(find);
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Ui.Raise(grid, "OnDoubleClick", EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, find.DialogResult);
                 Assert.Equal("DY0002", find.SelectID);
             }

@@ -98,9 +98,9 @@ namespace CalveDex.Tests
             {
                 foreach (Form form in new ArrayList(Application.OpenForms))
                 {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text == null) continue;
-                    texts.Add((string)text.GetValue(form));
+                    FieldInfo textField = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (textField == null) continue;
+                    texts.Add((string)textField.GetValue(form));
                     form.DialogResult = answer;
                     form.Close();
                 }
