@@ -13,7 +13,6 @@ namespace CalveDex
 {
     public partial class CalveDexPayByIntegral : Regent.Windows.UserControlRegent
     {
-        private Regent.Generic.WebServiceRegentModule _RegentModule = new Regent.Generic.WebServiceRegentModule();
 
         private Form _formDialog;
         private Control _PrevControl = null;

@@ -14,7 +14,6 @@ namespace CalveDex
     public partial class FormVipOneConsumerCategory : FormDialogDorvitec
     {
 
-        private WebServiceDorvitecModule _DorvitecModule = new WebServiceDorvitecModule();
         private Control _PrevControl = null;//屏幕键盘先前位置
         private ScreenKeyboard.ScreenKeyboard frmScreenKeyboard = null;//屏幕键盘
         private string _Userno = "";
